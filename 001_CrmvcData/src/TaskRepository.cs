@@ -1,0 +1,127 @@
+using System;
+using System.Linq;
+using System.Data.Linq;
+using System.Web.Routing;
+using Crmvc.Data.SqlRepository;
+
+namespace Crmvc.Data
+{
+    public class TaskRepository : ITaskRepository, IRepository
+    {
+        private static DataContext _ctx = new DataContext();
+        public TaskRepository() { }
+        /// <summary>
+        /// This assigns the static field, so the given context replaces the one used by every
+        /// instance.
+        /// </summary>
+        public TaskRepository(DataContext context) { _ctx = context; }
+
+        public DataContext GetDataContext() { return _ctx; }
+
+        #region ITaskRepository Members
+
+        public void DeleteTask(Task model)
+        {
+            if (model == null) return;
+            using (var ctx = new DataContext())
+            {
+                try
+                {
+                    // A missing row yields a placeholder with Id 0, so the delete below is skipped
+                    // without error.
+                    var results = ctx.Tasks.Where(o => o.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Task();
+                    if (results.Id != 0)
+                    {
+                        ctx.Tasks.DeleteOnSubmit(results);
+                        ctx.SubmitChanges();
+                    }
+                }
+                catch (Exception) { throw; }
+            }
+        }
+        public void SaveTask(Task model)
+        {
+            if (model == null) return;
+            using (var ctx = new DataContext())
+            {
+                try
+                {
+                    // The placeholder has Year 0, which makes Sync assign a year and sequence.
+                    var record = ctx.Tasks.Where(a => a.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Task();
+                    record = Sync(record, model);
+                    if (record.Id == 0) ctx.Tasks.InsertOnSubmit(record);
+                    ctx.SubmitChanges();
+                    // This copies the key generated on insert back to the caller's model.
+                    model.Id = record.Id;
+                }
+                catch (Exception) { throw; }
+            }
+        }
+        public IQueryable<Task> GetTaskCollection()
+        {
+            try
+            {
+                var assRip = new AssignmentRepository();
+                // The query is deferred and runs against the shared static context, with each
+                // task's assignments filtered by its Id.
+                var query = from entity in _ctx.Tasks
+                            select new
+                            {
+                                entity,
+                                asses = assRip.GetAssignmentCollection().WithTask(entity.Id),
+                            };
+                // ModifiedDate in the result is the time of reading, not the stored value.
+                return from temp in query
+                            select new Task
+                           {
+                               Code = temp.entity.Code,
+                               CompletedDate = temp.entity.CompletedDate,
+                               Description = temp.entity.Description,
+                               Id = temp.entity.Id,
+                               MaterialDate = temp.entity.MaterialDate,
+                               ReceivedDate = temp.entity.ReceivedDate,
+                               Sender = temp.entity.Sender,
+                               TaskTypeId = temp.entity.TaskTypeId,
+                               SubjectId = temp.entity.SubjectId,
+                               TaskTypeCode = temp.entity.TaskType.Code,
+                               Subject = temp.entity.Subject.Code,
+                               Sequence = temp.entity.Sequence,
+                               Year = temp.entity.Year,
+                               Assignments = new LazyList<Assignment>(temp.asses),
+                               ModifiedDate = DateTime.Now,
+                               ModifiedBy = temp.entity.ModifiedBy,
+                           };
+            }
+            catch (Exception e) { throw e; }
+        }
+        #endregion
+        private static Crmvc.Data.SqlRepository.Task Sync(Crmvc.Data.SqlRepository.Task repository, Task model)
+        {
+            repository.Code = model.Code;
+            repository.CompletedDate = model.CompletedDate;
+            repository.Description = model.Description;
+            // Year is 0 only on a record not yet stored, so existing tasks keep their year and
+            // sequence on later saves.
+            if (repository.Year == 0)
+            {
+                repository.Year = DateTime.Now.Year;
+                // The sequence is counted through the shared static context, not the one saving.
+                // With 4 tasks already in the current year, the new task gets 5.
+                repository.Sequence = _ctx.Tasks
+                    .Where(t=> t.Year.Equals(DateTime.Now.Year))
+                    .Count()+1;
+            }
+            // The key comes from the model. A model with Id 0 makes the record count as new on
+            // line 49 and be inserted.
+            repository.Id = model.Id;
+            repository.MaterialDate = model.MaterialDate;
+            repository.ReceivedDate = model.ReceivedDate;
+            repository.Sender = model.Sender;
+            repository.TaskTypeId = model.TaskTypeId;
+            repository.SubjectId = model.SubjectId;
+            repository.ModifiedDate = DateTime.Now;
+            repository.ModifiedBy = model.ModifiedBy;
+            return repository;
+        }
+    }
+}

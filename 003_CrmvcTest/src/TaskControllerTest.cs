@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Collections;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using Crmvc.Data;
+using Crmvc.Services;
+using Crmvc.Web;
+using Crmvc.Web.Controllers;
+using System.Web.Security;
+using System.Web.Mvc;
+
+namespace Crmvc.Test {
+	[TestClass()]
+	public class TaskControllerTest : Controller
+	{
+		private ITaskService _taskTestSvc;
+		private ITaskRepository taskTestRep;
+		private IAssignmentService _AssignmentSvc;
+		private Task validTask = null;
+
+		private TestContext testContextInstance;
+		[TestInitialize()]
+		public void Setup()
+		{
+			// Each test gets fresh task and assignment stores, so the sample data is rebuilt from
+			// scratch every time.
+			taskTestRep = new TaskTestRepository();
+			_taskTestSvc = new TaskService(taskTestRep);
+            IAssignmentRepository assignmentTestRep = new AssignmentTestRepository();
+			_AssignmentSvc = new AssignmentService(assignmentTestRep);
+		}
+
+
+		/// <summary>
+		/// Gets or sets the test context which provides
+		/// information about and functionality for the current test run.
+		///</summary>
+		public TestContext TestContext
+		{
+			get
+			{
+				return testContextInstance;
+			}
+			set
+			{
+				testContextInstance = value;
+			}
+		}
+
+
+		public void Task_Controller_Can_Add_Form()
+		{
+
+			FormCollection theForm = new FormCollection();
+			// The form takes the eight field names that the controller's Create action reads from
+			// the posted values.
+			NameValueCollection contents = new NameValueCollection(8);
+			TaskController _controller = new TaskController();
+			Dictionary<string, string> resultStrings = new Dictionary<string, string>();
+
+			contents.Add("Code", validTask.Code);
+			contents.Add("Sender", validTask.Sender);
+			contents.Add("TaskTypeId", validTask.TaskTypeId.ToString());
+			contents.Add("SubjectId",validTask.SubjectId.ToString());
+			contents.Add("Description",validTask.Description);
+			contents.Add("MaterialDate",validTask.MaterialDate.ToShortDateString());
+			contents.Add("ReceivedDate",validTask.ReceivedDate.ToShortDateString());
+            // CompletedDate is nullable. When it has no value, an empty string is posted so the
+            // form still carries the key.
+            if (validTask.CompletedDate.HasValue)
+                contents.Add("CompletedDate", validTask.CompletedDate.Value.ToShortDateString());
+            else
+                contents.Add("CompletedDate", String.Empty);
+			// The name/value pairs are copied into the FormCollection, which is what Create
+			// expects as posted input.
+			theForm.Add(contents);
+
+			_controller.Create(theForm);
+		}
+	}
+
+	#region test_repository
+
+	class TaskTestRepository : ITaskRepository 
+	{
+
+		public IQueryable<Task> GetTaskCollection()
+		{
+			// Builds 100 tasks with ids 1 to 100. For i = 3 this gives Code "Task3", Sender
+			// "Sender 9", Sequence 1003, MaterialDate three months back and, with tty at 1,
+			// ReceivedDate six months back and Year 1994.
+			IList<Task> newtl = new List<Task>();
+
+			int se = 1;
+			int tty = 1;
+			for (int i = 1; i <= 100; i++)
+			{
+				Task tsk = new Task();
+
+				tsk.Code = "Task" + i;
+				tsk.CompletedDate = DateTime.Now;
+				tsk.Description = "this is the description of " + i;
+				tsk.Id = i;
+				tsk.MaterialDate = DateTime.Now.AddMonths(-i);
+				tsk.ReceivedDate = DateTime.Now.AddMonths(-i * tty * 2);
+				tsk.Sender = "Sender " + (i * i);
+				tsk.Sequence = 1000 + i;
+				// tty is capped so TaskTypeId stays within 1 to 4, and se is capped so SubjectId
+				// stays within 1 to 25.
+				if (tty > 4) tty = 1;
+				tsk.TaskTypeId = tty;
+				if (se > 25) se = 1;
+				tsk.SubjectId = se;
+				tsk.Year = 1990 + i + tty;
+
+				newtl.Add(tsk);
+			}
+
+			// The list is returned as an IQueryable so services can apply LINQ queries to it as
+			// they would to a database source.
+			return newtl.AsQueryable();
+
+		}
+
+
+		public IQueryable<TaskType> GetTaskTypeCollection()
+		{
+			IList<TaskType> tl = new List<TaskType>();
+			// The loop stops before 4, so only task types with ids 1, 2 and 3 exist.
+			for (int i = 1; i < 4; i++)
+			{
+				TaskType tt = new TaskType();
+				tt.Code = "TaskType" + i;
+				tt.Id = i;
+				tl.Add(tt);
+			}
+
+			return tl.AsQueryable();
+		}
+
+		public void DeleteTask(Task model)
+		{
+			// This store is read-only. Writes, the data context and the filtered query all throw
+			// NotSupportedException.
+			throw new NotSupportedException();
+		}
+
+		public void SaveTask(Task model)
+		{
+			throw new NotSupportedException();
+		}
+
+		public Data.SqlRepository.DataContext GetDataContext()
+		{
+			throw new NotSupportedException();
+		}
+
+		public IQueryable<Task> GetTaskCollection(int TaskTypeId, string Code, string LogNumber)
+		{
+			throw new NotSupportedException();
+		}
+	}
+	#endregion
+
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Web.Security;
+
+namespace MIRADOR.Data
+{
+    /// <summary>
+    /// Only attendance rows can be read; attendance types and rosters throw
+    /// NotImplementedException.
+    /// </summary>
+    public class AttendanceRepository : IAttendanceRepository
+    {
+        public IQueryable<Attendance> GetAttendanceCollection()
+        {
+            // Copies the type, roster and student ids only, not related objects, so callers join
+            // further data themselves.
+            return from attendance in _ctx.Attendances
+                   select new Attendance
+                   {
+                       AttendanceTypeId = attendance.AttendanceTypeId,
+                       ClassDate = attendance.ClassDate,
+                       Id = attendance.Id,
+                       ModifiedDate = attendance.ModifiedDate,
+                       ModifiedBy = attendance.ModifiedBy,                       
+                       RosterId = attendance.RosterId,
+                       StudentId = attendance.StudentId
+                   };
+        }
+
+        public IQueryable<AttendanceType> GetAttendanceTypeCollection()
+        {
+            throw new NotImplementedException();
+        }
+
+
+        public IQueryable<Roster> GetRosterCollection()
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// Static context shared by all instances of this class.
+        /// </summary>
+        static MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
+
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Data.Linq;
+using System.Linq;
+using System.Web;
+using MIRADOR.Data.SqlRepository;
+
+namespace MIRADOR.Data
+{
+   /// <summary>
+   /// Exposes source files and their types.
+   /// </summary>
+   public class DocumentRepository : IDocumentRepository
+   {
+      /// <summary>
+      /// One static context is shared by all instances of this class.
+      /// </summary>
+      private static DataContext _ctx = new DataContext();
+
+      public IQueryable<SourceFile> GetSourceFileCollection()
+      {
+         throw new NotImplementedException();
+      }
+
+      public IQueryable<FileSourceType> GetFileSourceTypeCollection()
+      {
+         throw new NotImplementedException();
+      }
+   }
+}

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using System.Linq;
+using System;
+using MIRADOR.Data.SqlRepository;
+
+namespace MIRADOR.Data
+{
+    /// <summary>
+    /// All instances share one static context for reads, so its tracked objects and any caching are
+    /// process-wide.
+    /// </summary>
+    public class LessonPlanRepository : ILessonPlanRepository
+    {      
+        static DataContext _ctx = new DataContext();
+
+        /// <summary>
+        /// Only listing is implemented; create, bulk create, delete and edit always throw.
+        /// </summary>
+        public void CreateLessonPlan(LessonPlan gradebookToCreate)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void CreateLessonPlan(List<LessonPlan> gradebookList)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteLessonPlan(LessonPlan gradebookToDelete)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void EditLessonPlan(LessonPlan gradebookToEdit)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IQueryable<LessonPlan> GetLessonPlanCollection()
+        {
+            // Deferred query over the shared static context; casts to int, DateTime and decimal
+            // throw when the column value is null.
+            return (from lessnPln in _ctx.LessonPlans
+                    select new LessonPlan
+                   {
+                       CourseId = lessnPln.CourseId,
+                       Description = lessnPln.Description,
+                       Id = lessnPln.Id,
+                       LessonTypeId = (int)lessnPln.LessonTypeId,
+                       ModifiedDate = (DateTime)lessnPln.ModifiedDate,
+                       ModifiedBy = lessnPln.ModifiedBy,
+                       SubjectId = lessnPln.SubjectId,
+                       WeekGiven = (int)lessnPln.WeekGiven,
+                       Weight = (decimal)lessnPln.Weight
+                   });
+        }
+    }
+}

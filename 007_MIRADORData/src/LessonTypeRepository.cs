@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.ComponentModel;
+using System.Web.Security;
+
+namespace MIRADOR.Data
+{
+    /// <summary>
+    /// Only the read method works; create, edit and delete throw NotImplementedException.
+    /// </summary>
+    public class LessonTypeRepository : ILessonTypeRepository
+    {
+                
+        public void CreateLessonType(LessonType gradebookToCreate)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void CreateLessonType(List<LessonType> gradebookList)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void DeleteLessonType(LessonType gradebookToDelete)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void EditLessonType(LessonType gradebookToEdit)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IQueryable<LessonType> GetLessonTypeCollection()
+        {
+            // Projects each row into a new LessonType, so the results are detached from the
+            // context and edits to them are not tracked or saved.
+            return from lessnType in _ctx.LessonTypes
+                   select new LessonType 
+                   {
+                       Code = lessnType.Code, 
+                       Description = lessnType.Description, 
+                       Id = lessnType.Id, 
+                       ModifiedDate = lessnType.ModifiedDate, 
+                       ModifiedBy = lessnType.ModifiedBy                      
+                   };
+        }
+
+
+        /// <summary>
+        /// Static context shared by every instance and request, so it lives for the whole app
+        /// domain and keeps its cached rows.
+        /// </summary>
+        static MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
+
+    }
+}
