@@ -247,4 +247,254 @@ namespace Crmvc.Data
     }
 
     #endregion Assignment
+
+    #region Task
+
+    public class Task : IRuleEntity
+    {
+        #region Fields
+
+        private String _logNumber;
+
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// A new task is received now; its assignments stay null until a list is given.
+        /// </summary>
+        public Task()
+        {
+            ReceivedDate = DateTime.Now;
+        }
+
+        #endregion
+
+        #region Properties
+
+        public Int32 Id { get; set; }
+        public String Code { get; set; }
+        public String Description { get; set; }
+        public String Sender { get; set; }
+        public Int32 SubjectId { get; set; }
+        public String Subject { get; set; }
+        public Int32 TaskTypeId { get; set; }
+        public String TaskTypeCode { get; set; }
+        public DateTime MaterialDate { get; set; }
+        public DateTime ReceivedDate { get; set; }
+        public DateTime? CompletedDate { get; set; }
+        public Int32 Year { get; set; }
+        public Int32 Sequence { get; set; }
+        public LazyList<Assignment> Assignments { get; set; }
+        public DateTime ModifiedDate { get; set; }
+        public String ModifiedBy { get; set; }
+
+        /// <summary>
+        /// Digits of the sequence in a log number.
+        /// </summary>
+        public Int32 SequenceMaxLength
+        {
+            get { return 6; }
+        }
+
+        /// <summary>
+        /// "year-sequence" with the sequence padded to SequenceMaxLength, e.g. "2010-000037".
+        /// Without a year it is the text last set, so a search can show back what was typed.
+        /// </summary>
+        public String LogNumber
+        {
+            get
+            {
+                if (Year > 0)
+                    return Year + "-" + Sequence.ToString().PadLeft(SequenceMaxLength, '0');
+                return _logNumber;
+            }
+            set
+            {
+                _logNumber = value;
+            }
+        }
+
+        #endregion
+
+        #region GetRuleViolations
+
+        public List<RuleViolation> GetRuleViolations()
+        {
+            var ruleViolations = new List<RuleViolation>();
+            DateTime nextMonth = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(1);
+
+            #region Code
+
+            if (String.IsNullOrEmpty(Code) || Code.Trim().Length == 0)
+            {
+                ruleViolations.Add(new RuleViolation("Code", Code, "Item is required"));
+            }
+            else if (Code.Trim().Length > 255)
+            {
+                ruleViolations.Add(new RuleViolation("Code", Code, "Task code may not exceed 255 characters."));
+            }
+
+            #endregion Code
+
+            #region Sender
+
+            if (String.IsNullOrEmpty(Sender) || Sender.Trim().Length == 0)
+            {
+                ruleViolations.Add(new RuleViolation("Sender", Sender, "Sender is required"));
+            }
+            else if (Sender.Trim().Length > 50)
+            {
+                ruleViolations.Add(new RuleViolation("Sender", Sender, "Sender may not exceed 50 characters."));
+            }
+            else if (Sender.Trim().Length <= 3)
+            {
+                ruleViolations.Add(new RuleViolation("Sender", Sender, "Sender must be longer than 3 characters."));
+            }
+
+            #endregion Sender
+
+            #region Description
+
+            if (String.IsNullOrEmpty(Description) || Description.Trim().Length == 0)
+            {
+                ruleViolations.Add(new RuleViolation("Description", Description, "Subject is required"));
+            }
+            else if (Description.Trim().Length > 500)
+            {
+                ruleViolations.Add(new RuleViolation("Description", Description, "Subject may not exceed 500 characters."));
+            }
+
+            #endregion Description
+
+            #region Associations
+
+            if (TaskTypeId < 1)
+            {
+                ruleViolations.Add(new RuleViolation("TaskTypeId", TaskTypeId, "Type is required"));
+            }
+
+            if (SubjectId < 1)
+            {
+                ruleViolations.Add(new RuleViolation("SubjectId", SubjectId, "Administration is required"));
+            }
+
+            #endregion Associations
+
+            #region LogNumber
+
+            if (Year > DateTime.Now.Year)
+            {
+                ruleViolations.Add(new RuleViolation("Year", Year, "Year may not exceed the current year"));
+            }
+
+            if (Sequence.ToString().Length > SequenceMaxLength)
+            {
+                ruleViolations.Add(new RuleViolation("Sequence", Sequence,
+                    "Sequence may not exceed " + SequenceMaxLength + " digits."));
+            }
+
+            #endregion LogNumber
+
+            #region Dates
+
+            if (CompletedDate >= nextMonth)
+            {
+                ruleViolations.Add(new RuleViolation("CompletedDate", CompletedDate,
+                    "Completed date may not exceed the current month."));
+            }
+
+            if (ReceivedDate >= nextMonth)
+            {
+                ruleViolations.Add(new RuleViolation("ReceivedDate", ReceivedDate,
+                    "Received date may not exceed the current month."));
+            }
+
+            #endregion Dates
+
+            #region ModifiedBy
+
+            if (String.IsNullOrEmpty(ModifiedBy))
+            {
+                ruleViolations.Add(new RuleViolation("ModifiedBy", ModifiedBy, 
+                    "Modified By is required. This is a code level bug - not a user level bug"));
+            }
+
+            #endregion ModifiedBy
+
+            return ruleViolations;
+        }
+
+        #endregion
+
+        #region OnValidate
+
+        public void OnValidate()
+        {
+            var ruleViolations = GetRuleViolations();
+            if (ruleViolations.Count != 0)
+                throw new RuleViolationException("Business Rule Violations", ruleViolations);
+        }
+
+        #endregion
+    }
+
+    #endregion Task
+
+    #region TaskType
+
+    public class TaskType : IRuleEntity
+    {
+        #region Properties
+
+        public Int32 Id { get; set; }
+        public String Code { get; set; }
+        /// <summary>
+        /// Days from now to the due date of a new assignment.
+        /// </summary>
+        public Int32 ResponseTime { get; set; }
+        public DateTime ModifiedDate { get; set; }
+        public String ModifiedBy { get; set; }
+
+        #endregion
+
+        #region GetRuleViolations
+
+        public List<RuleViolation> GetRuleViolations()
+        {
+            var ruleViolations = new List<RuleViolation>();
+
+            if (String.IsNullOrEmpty(Code) || Code.Trim().Length == 0)
+            {
+                ruleViolations.Add(new RuleViolation("Code", Code, "Code is required"));
+            }
+            else if (Code.Trim().Length > 50)
+            {
+                ruleViolations.Add(new RuleViolation("Code", Code, "Code may not exceed 50 characters"));
+            }
+
+            if (String.IsNullOrEmpty(ModifiedBy))
+            {
+                ruleViolations.Add(new RuleViolation("ModifiedBy", ModifiedBy, 
+                    "Modified By is required. This is a code level bug - not a user level bug"));
+            }
+
+            return ruleViolations;
+        }
+
+        #endregion
+
+        #region OnValidate
+
+        public void OnValidate()
+        {
+            var ruleViolations = GetRuleViolations();
+            if (ruleViolations.Count != 0)
+                throw new RuleViolationException("Business Rule Violations", ruleViolations);
+        }
+
+        #endregion
+    }
+
+    #endregion TaskType
 }

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Data.Linq;
 using System.Web.Routing;
 using Crmvc.Data.SqlRepository;
+using DataContext = Crmvc.Data.SqlRepository.DataContext;
 
 namespace Crmvc.Data
 {
@@ -70,7 +71,6 @@ namespace Crmvc.Data
                                 entity,
                                 asses = assRip.GetAssignmentCollection().WithTask(entity.Id),
                             };
-                // ModifiedDate in the result is the time of reading, not the stored value.
                 return from temp in query
                             select new Task
                            {
@@ -88,7 +88,7 @@ namespace Crmvc.Data
                                Sequence = temp.entity.Sequence,
                                Year = temp.entity.Year,
                                Assignments = new LazyList<Assignment>(temp.asses),
-                               ModifiedDate = DateTime.Now,
+                               ModifiedDate = temp.entity.ModifiedDate,
                                ModifiedBy = temp.entity.ModifiedBy,
                            };
             }

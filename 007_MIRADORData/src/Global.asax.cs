@@ -20,7 +20,7 @@ namespace MIRADOR.Data
             );
         }
 
-        protected void Application_start()
+        protected void Application_Start()
         {
             RegisterRoutes(RouteTable.Routes);
         }

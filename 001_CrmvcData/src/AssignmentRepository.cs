@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using Crmvc.Data.SqlRepository;
+
+namespace Crmvc.Data
+{
+    public class AssignmentRepository : IAssignmentRepository, IRepository
+    {
+        private static DataContext _ctx = new DataContext();
+        public AssignmentRepository() { }
+        /// <summary>
+        /// This assigns the static field, so the given context replaces the one used by every
+        /// instance.
+        /// </summary>
+        public AssignmentRepository(DataContext context) { _ctx = context; }
+
+        public DataContext GetDataContext() { return _ctx; }
+
+        #region IAssignmentRepository Members
+
+        public void DeleteAssignment(Assignment model)
+        {
+            if (model == null) return;
+            using (var ctx = new DataContext())
+            {
+                var results = ctx.Assignments.Where(o => o.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Assignment();
+                if (results.Id != 0)
+                {
+                    ctx.Assignments.DeleteOnSubmit(results);
+                    ctx.SubmitChanges();
+                }
+            }
+        }
+        public void SaveAssignment(Assignment model)
+        {
+            if (model == null) return;
+            using (var ctx = new DataContext())
+            {
+                var record = ctx.Assignments.Where(a => a.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Assignment();
+                record = Sync(record, model);
+                if (record.Id == 0) ctx.Assignments.InsertOnSubmit(record);
+                ctx.SubmitChanges();
+                model.Id = record.Id;
+            }
+        }
+        public IQueryable<Assignment> GetAssignmentCollection()
+        {
+            return from entity in _ctx.Assignments
+                   select new Assignment
+                   {
+                       Id = entity.Id,
+                       TaskId = entity.TaskId,
+                       AssignedTo = entity.AssignedTo,
+                       DateDue = entity.DateDue,
+                       DateSent = entity.DateSent,
+                       DateReturned = entity.DateReturned,
+                       DateCompleted = entity.DateCompleted,
+                       SentTo = entity.SentTo,
+                       Reason = entity.Reason,
+                       ModifiedDate = entity.ModifiedDate,
+                       ModifiedBy = entity.ModifiedBy,
+                   };
+        }
+        #endregion
+        private static Crmvc.Data.SqlRepository.Assignment Sync(Crmvc.Data.SqlRepository.Assignment repository, Assignment model)
+        {
+            repository.Id = model.Id;
+            repository.TaskId = model.TaskId;
+            repository.AssignedTo = model.AssignedTo;
+            repository.DateDue = model.DateDue;
+            repository.DateSent = model.DateSent;
+            repository.DateReturned = model.DateReturned;
+            repository.DateCompleted = model.DateCompleted;
+            repository.SentTo = model.SentTo;
+            repository.Reason = model.Reason;
+            repository.ModifiedDate = DateTime.Now;
+            repository.ModifiedBy = model.ModifiedBy;
+            return repository;
+        }
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Application Inherits="MIRADOR.Data.GlobalApplication" Language="C#" %>
