@@ -10,5 +10,8 @@ bash "$here/stubs/Xsp4/build.sh"
 mkdir -p "$web/App_Data"
 [ -f "$web/App_Data/Crmvc.db" ] || sqlite3 "$web/App_Data/Crmvc.db" < "$here/001_CrmvcData/src/SqlRepository/Schema.sql"
 cd "$web"
+# Compiled views go to a folder of this port, so servers on other ports do not share them.
+export TMPDIR="${TMPDIR:-/tmp}/crmvc-$port"
+mkdir -p "$TMPDIR"
 export MONO_IOMAP=all MONO_PATH="$here/stubs/Xsp4/out"
 exec mono "$here/stubs/Xsp4/out/xsp4.exe" --address 127.0.0.1 --port "$port" --nonstop

@@ -15,7 +15,7 @@ namespace SqlServerStandIn
         public static string Rewrite(string sql)
         {
             sql = Regex.Replace(sql, @"\[dbo\]\.", "", Options);
-            if (Replace(sql, @"\b(OUTER|CROSS)\s+APPLY\b", m => "\0") != sql)
+            if (LastMatch(sql, @"\b(OUTER|CROSS)\s+APPLY\b", sql.Length, QuotedMask(sql)) != null)
                 throw new NotSupportedException("SQL Server stand-in: SQLite has no OUTER/CROSS APPLY; rewrite the LINQ query. SQL: " + sql);
             // "INSERT ... VALUES (...)\r\n\r\nSELECT CONVERT(Int,SCOPE_IDENTITY()) AS [value]": two statements.
             sql = Replace(sql, @"\s*\n\s*\n\s*(?=SELECT\s+CONVERT\s*\(\s*\w+\s*,\s*SCOPE_IDENTITY\s*\()", m => ";\n");

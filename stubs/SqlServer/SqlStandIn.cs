@@ -40,7 +40,7 @@ namespace SqlServerStandIn
             {
                 connectionString = value ?? "";
                 if (!new DbConnectionStringBuilder { ConnectionString = connectionString }.ContainsKey("MultipleActiveResultSets"))
-                    connectionString = connectionString.TrimEnd(';', ' ') + ";MultipleActiveResultSets=True";
+                    connectionString = (connectionString.TrimEnd(';', ' ') + ";MultipleActiveResultSets=True").TrimStart(';');
             }
         }
 

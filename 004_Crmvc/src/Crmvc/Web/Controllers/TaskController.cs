@@ -115,6 +115,7 @@ namespace Crmvc.Web.Controllers
         {
             try
             {
+                model.ModifiedBy = User.Identity.Name;
                 _taskSvc.SaveTask(model);
                 return RedirectToAction("Index");
             }
@@ -132,6 +133,7 @@ namespace Crmvc.Web.Controllers
             // search form.
             List<Task> ltasks = new List<Task>();
             Task stask = new Task();
+            stask.ReceivedDate = DateTime.MinValue;
             Assignment sAssign = new Assignment();
             stask.Assignments = new LazyList<Assignment>();
             stask.Assignments.Add(sAssign);
@@ -478,6 +480,9 @@ namespace Crmvc.Web.Controllers
         {
             Task model = new Task();
             Task model2 = new Task();
+            // A new task is received now; as a search criterion an unset date means no filter.
+            model.ReceivedDate = DateTime.MinValue;
+            model2.ReceivedDate = DateTime.MinValue;
             List<Task> models = new List<Task>();
             if (forms.AllKeys.Contains("Code")) model.Code = forms.GetValue("Code").AttemptedValue;
             if (forms.AllKeys.Contains("Description")) model.Description = forms.GetValue("Description").AttemptedValue;
