@@ -1,6 +1,8 @@
+using System;
 using System.Configuration;
 using System.Data.Common;
 using System.IO;
+using Crmvc.Data;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace Crmvc.Test
@@ -25,6 +27,31 @@ namespace Crmvc.Test
                 command.CommandText = File.ReadAllText(Path.Combine("SqlRepository", "Schema.sql"));
                 command.ExecuteNonQuery();
             }
+        }
+    
+        /// <summary>
+        /// A saved task type and subject with codes of their own, for a test's tasks.
+        /// </summary>
+        public static void NewTypeAndSubject(int responseTime, out TaskType type, out Subject subject)
+        {
+            string code = Guid.NewGuid().ToString("N").Substring(0, 10);
+            type = new TaskType { Code = "Type" + code, ResponseTime = responseTime, ModifiedBy = "tester" };
+            new TaskTypeRepository().SaveTaskType(type);
+            subject = new Subject { Code = "Subject" + code, ModifiedBy = "tester" };
+            new SubjectRepository().SaveSubject(subject);
+        }
+
+        /// <summary>
+        /// A valid unsaved task of that type and subject, received the given days ago.
+        /// </summary>
+        public static Task NewTask(string code, TaskType type, Subject subject, int receivedDaysAgo)
+        {
+            return new Task
+            {
+                Code = code, Description = "About " + code, Sender = "Sender of " + code,
+                TaskTypeId = type.Id, SubjectId = subject.Id, MaterialDate = DateTime.Today.AddDays(-receivedDaysAgo - 1),
+                ReceivedDate = DateTime.Today.AddDays(-receivedDaysAgo), ModifiedBy = "tester"
+            };
         }
     }
 }

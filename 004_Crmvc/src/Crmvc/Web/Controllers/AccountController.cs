@@ -95,10 +95,12 @@ namespace Crmvc.Web.Controllers
             BaseView("Change Password");
             if (String.IsNullOrEmpty(currentPassword))
                 ModelState.AddModelError("currentPassword", "You must specify a current password.");
-            if (ValidatePassword(newPassword, confirmPassword, "newPassword")
-                && Provider.ChangePassword(User.Identity.Name, currentPassword, newPassword))
-                return RedirectToAction("ChangePasswordSuccess");
-            ModelState.AddModelError("_FORM", "The current password is incorrect or the new password is invalid.");
+            if (ValidatePassword(newPassword, confirmPassword, "newPassword"))
+            {
+                if (Provider.ChangePassword(User.Identity.Name, currentPassword, newPassword))
+                    return RedirectToAction("ChangePasswordSuccess");
+                ModelState.AddModelError("_FORM", "The current password is incorrect or the new password is invalid.");
+            }
             return View();
         }
 
