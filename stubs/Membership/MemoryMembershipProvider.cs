@@ -82,18 +82,6 @@ namespace MembershipStandIn
                 r.Created, r.LastLogin, r.LastLogin, r.LastPasswordChange, DateTime.MinValue);
         }
 
-        private MembershipUserCollection ToCollection(IEnumerable<UserRecord> records, int pageIndex, int pageSize, out int totalRecords)
-        {
-            var all = records.OrderBy(r => r.UserName, StringComparer.OrdinalIgnoreCase).ToList();
-            totalRecords = all.Count;
-            var result = new MembershipUserCollection();
-            IEnumerable<UserRecord> page = all;
-            if (pageSize > 0 && pageSize < int.MaxValue)
-                page = all.Skip(Math.Max(0, pageIndex) * pageSize).Take(pageSize);
-            foreach (var r in page) result.Add(ToUser(r));
-            return result;
-        }
-
         public override MembershipUser CreateUser(string username, string password, string email,
             string passwordQuestion, string passwordAnswer, bool isApproved, object providerUserKey,
             out MembershipCreateStatus status)
@@ -105,7 +93,6 @@ namespace MembershipStandIn
             {
                 if (Users.ContainsKey(username)) { status = MembershipCreateStatus.DuplicateUserName; return null; }
                 var record = NewRecord(username, password, email);
-                if (providerUserKey is Guid) record.Id = (Guid)providerUserKey;
                 Users[username] = record;
                 status = MembershipCreateStatus.Success;
                 return ToUser(record);
@@ -148,51 +135,18 @@ namespace MembershipStandIn
             }
         }
 
-        public override MembershipUser GetUser(object providerUserKey, bool userIsOnline)
-        {
-            if (!(providerUserKey is Guid)) return null;
-            lock (Sync)
-            {
-                var r = Users.Values.FirstOrDefault(u => u.Id == (Guid)providerUserKey);
-                return r == null ? null : ToUser(r);
-            }
-        }
-
         public override MembershipUserCollection GetAllUsers(int pageIndex, int pageSize, out int totalRecords)
         {
-            lock (Sync) return ToCollection(Users.Values, pageIndex, pageSize, out totalRecords);
-        }
-
-        public override string GetUserNameByEmail(string email)
-        {
+            // Every user, in name order; the roles screen asks for them all.
+            var result = new MembershipUserCollection();
             lock (Sync)
             {
-                var r = Users.Values.FirstOrDefault(u => string.Equals(u.Email, email, StringComparison.OrdinalIgnoreCase));
-                return r == null ? null : r.UserName;
+                foreach (var r in Users.Values.OrderBy(u => u.UserName, StringComparer.OrdinalIgnoreCase))
+                    result.Add(ToUser(r));
             }
+            totalRecords = result.Count;
+            return result;
         }
-
-        public override MembershipUserCollection FindUsersByName(string usernameToMatch, int pageIndex, int pageSize, out int totalRecords)
-        {
-            // SQL LIKE style: '%' matches anything; otherwise a case-insensitive substring match.
-            string needle = (usernameToMatch ?? "").Replace("%", "");
-            lock (Sync)
-                return ToCollection(Users.Values.Where(u => u.UserName.IndexOf(needle, StringComparison.OrdinalIgnoreCase) >= 0),
-                    pageIndex, pageSize, out totalRecords);
-        }
-
-        public override int GetNumberOfUsersOnline() { return 0; }
-
-        public override bool DeleteUser(string username, bool deleteAllRelatedData)
-        {
-            if (username == null) return false;
-            bool removed;
-            lock (Sync) removed = Users.Remove(username);
-            if (removed && deleteAllRelatedData) MemoryRoleProvider.ForgetUser(username);
-            return removed;
-        }
-
-        public override void UpdateUser(MembershipUser user) { }
 
         public override int MinRequiredPasswordLength { get { return minPasswordLength; } }
         public override int MinRequiredNonAlphanumericCharacters { get { return 0; } }
@@ -212,5 +166,12 @@ namespace MembershipStandIn
         public override bool UnlockUser(string userName) { throw new NotSupportedException(); }
         public override MembershipUserCollection FindUsersByEmail(string emailToMatch, int pageIndex, int pageSize, out int totalRecords)
         { throw new NotSupportedException(); }
+        public override MembershipUserCollection FindUsersByName(string usernameToMatch, int pageIndex, int pageSize, out int totalRecords)
+        { throw new NotSupportedException(); }
+        public override MembershipUser GetUser(object providerUserKey, bool userIsOnline) { throw new NotSupportedException(); }
+        public override string GetUserNameByEmail(string email) { throw new NotSupportedException(); }
+        public override int GetNumberOfUsersOnline() { throw new NotSupportedException(); }
+        public override bool DeleteUser(string username, bool deleteAllRelatedData) { throw new NotSupportedException(); }
+        public override void UpdateUser(MembershipUser user) { throw new NotSupportedException(); }
     }
 }

@@ -45,11 +45,6 @@ namespace MembershipStandIn
             }
         }
 
-        internal static void ForgetUser(string userName)
-        {
-            lock (Sync) foreach (var users in RoleUsers.Values) users.Remove(userName);
-        }
-
         private static HashSet<string> RequireRole(string roleName)
         {
             HashSet<string> users;
@@ -82,18 +77,6 @@ namespace MembershipStandIn
             {
                 if (RoleUsers.ContainsKey(roleName)) throw new ProviderException("The role '" + roleName + "' already exists.");
                 RoleUsers[roleName] = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-            }
-        }
-
-        public override bool DeleteRole(string roleName, bool throwOnPopulatedRole)
-        {
-            if (roleName == null) return false;
-            lock (Sync)
-            {
-                HashSet<string> users;
-                if (!RoleUsers.TryGetValue(roleName, out users)) return false;
-                if (throwOnPopulatedRole && users.Count > 0) throw new ProviderException("This role cannot be deleted because there are users present in it.");
-                return RoleUsers.Remove(roleName);
             }
         }
 
@@ -133,11 +116,7 @@ namespace MembershipStandIn
             lock (Sync) return RoleUsers.Keys.OrderBy(r => r).ToArray();
         }
 
-        public override string[] FindUsersInRole(string roleName, string usernameToMatch)
-        {
-            string needle = (usernameToMatch ?? "").Replace("%", "");
-            lock (Sync)
-                return RequireRole(roleName).Where(u => u.IndexOf(needle, StringComparison.OrdinalIgnoreCase) >= 0).OrderBy(u => u).ToArray();
-        }
+        public override bool DeleteRole(string roleName, bool throwOnPopulatedRole) { throw new NotSupportedException(); }
+        public override string[] FindUsersInRole(string roleName, string usernameToMatch) { throw new NotSupportedException(); }
     }
 }
