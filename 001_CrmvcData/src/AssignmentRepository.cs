@@ -6,11 +6,10 @@ namespace Crmvc.Data
 {
     public class AssignmentRepository : IAssignmentRepository, IRepository
     {
-        private static DataContext _ctx = new DataContext();
+        private DataContext _ctx = new DataContext();
         public AssignmentRepository() { }
         /// <summary>
-        /// This assigns the static field, so the given context replaces the one used by every
-        /// instance.
+        /// Only this instance uses the given context.
         /// </summary>
         public AssignmentRepository(DataContext context) { _ctx = context; }
 
@@ -64,7 +63,6 @@ namespace Crmvc.Data
         #endregion
         private static Crmvc.Data.SqlRepository.Assignment Sync(Crmvc.Data.SqlRepository.Assignment repository, Assignment model)
         {
-            repository.Id = model.Id;
             repository.TaskId = model.TaskId;
             repository.AssignedTo = model.AssignedTo;
             repository.DateDue = model.DateDue;

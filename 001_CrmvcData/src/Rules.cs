@@ -124,8 +124,8 @@ namespace Crmvc.Data
             #region DateDue
 
             // Both the null and MinValue conditions produce the same "required" message under the
-            // DateDue key.
-            if (DateDue == null || DateDue.Equals(DateTime.MinValue))
+            // DateDue key. The field is read, as the property turns MinValue into the current time.
+            if (_dateDue == null || _dateDue.Equals(DateTime.MinValue))
             {
                 ruleViolations.Add(new RuleViolation("DateDue", DateDue, 
                     "Due Date is required"));

@@ -24,10 +24,9 @@ namespace Crmvc.Data
     public class SubjectRepository : ISubjectRepository, IRepository
     {
         /// <summary>
-        /// Shared by every instance of this class. The constructor that takes a context replaces it
-        /// for all of them.
+        /// This instance's own context, so requests on other threads never share it.
         /// </summary>
-        static DataContext _ctx = new DataContext();
+        DataContext _ctx = new DataContext();
 
         #region Methods
 
@@ -53,8 +52,7 @@ namespace Crmvc.Data
         /// <param name="context">The context.</param>
         public SubjectRepository(DataContext context)
         {
-            // Assigns the static field, so every later GetSubjectCollection call on any instance
-            // reads from this context.
+            // Only this instance reads from the given context.
             _ctx = context;
         }
 
@@ -103,8 +101,8 @@ namespace Crmvc.Data
                         // Any nonzero Id, negative ones included, selects the Id lookup. Only Id 0
                         // falls back to looking up by Code.
                         var current = model.Id != 0 ? context.Subjects.Where(c => c.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Subject() : context.Subjects.Where(c => c.Code == model.Code).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Subject();
-                        // Sync copies model.Id into the entity, so the insert check below sees the
-                        // caller's Id.
+                        // Sync leaves the entity's key alone, so the insert check below sees
+                        // whether a row was found.
                         current = Sync(current, model);
                         // Only an entity with Id 0 is queued for insert. Any other entity is
                         // updated on submit.
@@ -128,7 +126,7 @@ namespace Crmvc.Data
         /// <returns></returns>
         public IQueryable<Subject> GetSubjectCollection()
         {
-            // Deferred query on the shared static context, run each time it is enumerated. The
+            // Deferred query on this instance's context, run each time it is enumerated. The
             // results are new, untracked Subject objects.
             return _ctx.Subjects.Select(entity =>
                 new Subject
@@ -155,7 +153,6 @@ namespace Crmvc.Data
         private static Crmvc.Data.SqlRepository.Subject Sync(Crmvc.Data.SqlRepository.Subject repository, Subject model)
         {
             repository.Code = model.Code;
-            repository.Id = model.Id;
             repository.ModifiedBy = model.ModifiedBy;
             // The caller's ModifiedDate is ignored. Every save stamps the server's local time.
             repository.ModifiedDate = DateTime.Now;

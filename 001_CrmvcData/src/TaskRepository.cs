@@ -9,11 +9,11 @@ namespace Crmvc.Data
 {
     public class TaskRepository : ITaskRepository, IRepository
     {
-        private static DataContext _ctx = new DataContext();
+        private static readonly object SequenceLock = new object();
+        private DataContext _ctx = new DataContext();
         public TaskRepository() { }
         /// <summary>
-        /// This assigns the static field, so the given context replaces the one used by every
-        /// instance.
+        /// Only this instance uses the given context.
         /// </summary>
         public TaskRepository(DataContext context) { _ctx = context; }
 
@@ -49,9 +49,13 @@ namespace Crmvc.Data
                 {
                     // The placeholder has Year 0, which makes Sync assign a year and sequence.
                     var record = ctx.Tasks.Where(a => a.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Task();
-                    record = Sync(record, model);
-                    if (record.Id == 0) ctx.Tasks.InsertOnSubmit(record);
-                    ctx.SubmitChanges();
+                    // One save at a time numbers and stores its task, so no two get one sequence.
+                    lock (SequenceLock)
+                    {
+                        record = Sync(ctx, record, model);
+                        if (record.Id == 0) ctx.Tasks.InsertOnSubmit(record);
+                        ctx.SubmitChanges();
+                    }
                     // This copies the key generated on insert back to the caller's model.
                     model.Id = record.Id;
                 }
@@ -63,7 +67,7 @@ namespace Crmvc.Data
             try
             {
                 var assRip = new AssignmentRepository();
-                // The query is deferred and runs against the shared static context, with each
+                // The query is deferred and runs against this instance's context, with each
                 // task's assignments filtered by its Id.
                 var query = from entity in _ctx.Tasks
                             select new
@@ -95,7 +99,7 @@ namespace Crmvc.Data
             catch (Exception e) { throw e; }
         }
         #endregion
-        private static Crmvc.Data.SqlRepository.Task Sync(Crmvc.Data.SqlRepository.Task repository, Task model)
+        private static Crmvc.Data.SqlRepository.Task Sync(DataContext ctx, Crmvc.Data.SqlRepository.Task repository, Task model)
         {
             repository.Code = model.Code;
             repository.CompletedDate = model.CompletedDate;
@@ -105,15 +109,13 @@ namespace Crmvc.Data
             if (repository.Year == 0)
             {
                 repository.Year = DateTime.Now.Year;
-                // The sequence is counted through the shared static context, not the one saving.
-                // With 4 tasks already in the current year, the new task gets 5.
-                repository.Sequence = _ctx.Tasks
+                // The sequence follows the highest of the current year, through the saving
+                // context. With 5 the highest so far, the new task gets 6.
+                repository.Sequence = (ctx.Tasks
                     .Where(t=> t.Year.Equals(DateTime.Now.Year))
-                    .Count()+1;
+                    .Max(t => (int?)t.Sequence) ?? 0)+1;
             }
-            // The key comes from the model. A model with Id 0 makes the record count as new on
-            // line 49 and be inserted.
-            repository.Id = model.Id;
+            // The key stays the stored one. A record not found keeps Id 0 and is inserted.
             repository.MaterialDate = model.MaterialDate;
             repository.ReceivedDate = model.ReceivedDate;
             repository.Sender = model.Sender;

@@ -23,10 +23,9 @@ namespace Crmvc.Data
     public class TaskTypeRepository : ITaskTypeRepository, IRepository
     {
         /// <summary>
-        /// Shared by every instance of this class. The constructor that takes a context replaces it
-        /// for all of them, not just the new one.
+        /// This instance's own context, so requests on other threads never share it.
         /// </summary>
-        static DataContext _ctx = new DataContext();
+        DataContext _ctx = new DataContext();
 
         #region Methods
 
@@ -52,8 +51,7 @@ namespace Crmvc.Data
         /// <param name="context">The context.</param>
         public TaskTypeRepository(DataContext context)
         {
-            // Assigns the static field, so every later GetTaskTypeCollection call on any instance
-            // reads from this context.
+            // Only this instance reads from the given context.
             _ctx = context;
         }
         
@@ -104,9 +102,8 @@ namespace Crmvc.Data
                         // Either way, no match yields a new entity with Id 0, and SingleOrDefault
                         // throws if several rows match.
                         var current = model.Id > 0 ? context.TaskTypes.Where(c => c.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.TaskType() : context.TaskTypes.Where(c => c.Code == model.Code).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.TaskType();
-                        // Sync copies model.Id into the entity. Whether the next line inserts
-                        // therefore depends on the Id after this copy, not on whether a row was
-                        // found.
+                        // Sync leaves the entity's key alone, so the next line inserts exactly
+                        // when no row was found.
                         current = Sync(current, model);
                         // Only an entity with Id 0 is queued for insert. Any other entity is
                         // updated when changes are submitted.
@@ -130,7 +127,7 @@ namespace Crmvc.Data
         /// <returns></returns>
         public IQueryable<TaskType> GetTaskTypeCollection()
         {
-            // Deferred query on the shared static context, run each time it is enumerated.
+            // Deferred query on this instance's context, run each time it is enumerated.
             // Projecting into new TaskType objects means they are not tracked by that context.
             return _ctx.TaskTypes.Select(entity =>
                 new TaskType
@@ -157,7 +154,6 @@ namespace Crmvc.Data
         private static Crmvc.Data.SqlRepository.TaskType Sync(Crmvc.Data.SqlRepository.TaskType repository, TaskType model)
         {
             repository.Code = model.Code;
-            repository.Id = model.Id;
             repository.ModifiedBy = model.ModifiedBy;
             // The caller's ModifiedDate is ignored. The server's local clock is stamped on every
             // save.

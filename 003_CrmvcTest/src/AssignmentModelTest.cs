@@ -90,7 +90,7 @@ namespace Crmvc.Test {
 			Assert.AreEqual<DateTime>(cvmoddate, asgn.ModifiedDate);
 			Assert.AreEqual<string>(cvsentTo, asgn.SentTo);
 			Assert.AreEqual<string>(cvreason, asgn.Reason);
-			Assert.AreEqual<string>(cvsentTo, asgn.SentTo);
+			Assert.AreEqual<DateTime?>(cvduedate, asgn.DateDue);
 			Assert.AreEqual<int>(cvtaskId, asgn.TaskId);
             Assert.AreEqual<string>("tester", asgn.ModifiedBy);
 		}
@@ -109,6 +109,7 @@ namespace Crmvc.Test {
 		[TestMethod]
 		public void Assignment_DateDue_Override_will_throw_Validation_error_On_minDate()
 		{
+			bool result = false;
 			try
 			{
 				validAssignment = _AssignmentSvc.GetAssignment(1);
@@ -122,14 +123,16 @@ namespace Crmvc.Test {
 				for (int i = 0; i < e.RuleValidationIssues.Count; i++)
 				{
 					if (e.RuleValidationIssues[i].PropertyName.Contains("DateDue"))
-						Assert.IsTrue(true);
+						result = true;
 				}
 			}
+			Assert.IsTrue(result, "Due Date is required");
 		}
 
 		[TestMethod]
 		public void Assignment_Validation_Requires_AssignedTo()
 		{
+			bool result = false;
 			try
 			{
 				validAssignment = _AssignmentSvc.GetAssignment(1);
@@ -142,14 +145,16 @@ namespace Crmvc.Test {
 				for (int i = 0; i < e.RuleValidationIssues.Count; i++)
 				{
 					if (e.RuleValidationIssues[i].PropertyName.Contains("AssignedTo"))
-						Assert.IsTrue(true);
+						result = true;
 				}
 			}
+			Assert.IsTrue(result, "Assigned To is required");
 		}
 
 		[TestMethod]
 		public void Assignment_Validation_Requires_TaskId()
 		{
+			bool result = false;
 			try
 			{
                 validAssignment = _AssignmentSvc.GetAssignment(1);
@@ -163,9 +168,10 @@ namespace Crmvc.Test {
 				for (int i = 0; i < e.RuleValidationIssues.Count; i++)
 				{
 					if (e.RuleValidationIssues[i].PropertyName.Contains("TaskId"))
-						Assert.IsTrue(true);
+						result = true;
 				}
 			}
+			Assert.IsTrue(result, "An assignment must be associated to a task");
 		}
 
 	}

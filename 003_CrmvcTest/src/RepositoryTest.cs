@@ -30,6 +30,31 @@ namespace Crmvc.Test
             subject.Code += "x";
             subjectService.SaveSubject(subject);
             Assert.AreEqual(subject.Code, subjectService.GetSubject(subject.Id).Code);
+
+            // A new model with a stored code updates that row; an Id with no row makes a new one.
+            var again = new TaskType { Code = type.Code, ResponseTime = 4, ModifiedBy = "tester" };
+            typeService.SaveTaskType(again);
+            Assert.AreEqual(type.Id, again.Id);
+            Assert.AreEqual(4, typeService.GetTaskType(type.Id).ResponseTime);
+            var missing = new TaskType { Id = type.Id + 1000, Code = type.Code + "new", ResponseTime = 2, ModifiedBy = "tester" };
+            typeService.SaveTaskType(missing);
+            Assert.AreEqual(2, typeService.GetTaskTypeCollection().Single(t => t.Code == missing.Code).ResponseTime);
+        }
+
+        [TestMethod]
+        public void A_Repository_Made_With_A_Context_Leaves_Other_Instances_Their_Own()
+        {
+            var context = new Crmvc.Data.SqlRepository.DataContext();
+            new TaskTypeRepository(context);
+            new SubjectRepository(context);
+            new TaskRepository(context);
+            new AssignmentRepository(context);
+            context.Dispose();
+
+            new TaskTypeRepository().GetTaskTypeCollection().Count();
+            new SubjectRepository().GetSubjectCollection().Count();
+            new TaskRepository().GetTaskCollection().Count();
+            new AssignmentRepository().GetAssignmentCollection().Count();
         }
 
         [TestMethod]
@@ -39,7 +64,7 @@ namespace Crmvc.Test
             Subject subject;
             TestDatabase.NewTypeAndSubject(1, out type, out subject);
             var service = new TaskService();
-            int before = service.GetTaskCollection().Count(t => t.Year == DateTime.Now.Year);
+            int before = service.GetTaskCollection().Where(t => t.Year == DateTime.Now.Year).Max(t => (int?)t.Sequence) ?? 0;
 
             Task task = TestDatabase.NewTask("Sequence", type, subject, 1);
             service.SaveTask(task);
@@ -51,6 +76,14 @@ namespace Crmvc.Test
             service.SaveTask(saved);
             Assert.AreEqual(before + 1, service.GetTask(task.Id).Sequence);
             Assert.AreEqual("Sequence changed", service.GetTask(task.Id).Code);
+
+            // A deleted task's number is not given to the next one.
+            Task later = TestDatabase.NewTask("Sequence later", type, subject, 1);
+            service.SaveTask(later);
+            new TaskRepository().DeleteTask(saved);
+            Task last = TestDatabase.NewTask("Sequence last", type, subject, 1);
+            service.SaveTask(last);
+            Assert.AreEqual(before + 3, service.GetTask(last.Id).Sequence);
         }
 
         [TestMethod]

@@ -30,6 +30,7 @@ namespace Crmvc.Test {
 			_taskTestSvc = new TaskService(taskTestRep);
             IAssignmentRepository assignmentTestRep = new AssignmentTestRepository();
 			_AssignmentSvc = new AssignmentService(assignmentTestRep);
+			validTask = _taskTestSvc.GetTask(1);
 		}
 
 
@@ -50,14 +51,15 @@ namespace Crmvc.Test {
 		}
 
 
+		[TestMethod]
 		public void Task_Controller_Can_Add_Form()
 		{
 
 			FormCollection theForm = new FormCollection();
-			// The form takes the eight field names that the controller's Create action reads from
-			// the posted values.
-			NameValueCollection contents = new NameValueCollection(8);
-			TaskController _controller = new TaskController();
+			// The form takes the eight task field names that the controller's Create action reads
+			// from the posted values, and its three assignment fields left empty.
+			NameValueCollection contents = new NameValueCollection(11);
+			TaskController _controller = FakeHttpContext.Serve(new TaskController(), "tester");
 			Dictionary<string, string> resultStrings = new Dictionary<string, string>();
 
 			contents.Add("Code", validTask.Code);
@@ -65,6 +67,9 @@ namespace Crmvc.Test {
 			contents.Add("TaskTypeId", validTask.TaskTypeId.ToString());
 			contents.Add("SubjectId",validTask.SubjectId.ToString());
 			contents.Add("Description",validTask.Description);
+			contents.Add("AssignedTo", String.Empty);
+			contents.Add("Reason", String.Empty);
+			contents.Add("SentTo", String.Empty);
 			contents.Add("MaterialDate",validTask.MaterialDate.ToShortDateString());
 			contents.Add("ReceivedDate",validTask.ReceivedDate.ToShortDateString());
             // CompletedDate is nullable. When it has no value, an empty string is posted so the
@@ -77,7 +82,7 @@ namespace Crmvc.Test {
 			// expects as posted input.
 			theForm.Add(contents);
 
-			_controller.Create(theForm);
+			Assert.IsInstanceOfType(_controller.Create(theForm), typeof(RedirectToRouteResult));
 		}
 	}
 

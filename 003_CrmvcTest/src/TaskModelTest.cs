@@ -172,6 +172,7 @@ namespace Crmvc.Test
         [TestMethod]
         public void Task_OnValidate_Requires_Code()
         {
+            bool result = false;
             try
             {
                 // Act
@@ -188,14 +189,16 @@ namespace Crmvc.Test
                     // Contains is used rather than equality, so any property name that includes
                     // the text counts as a match.
                     if (ex.RuleValidationIssues[i].PropertyName.Contains("Code"))
-                        Assert.IsTrue(true);
+                        result = true;
                 }
             }
+            Assert.IsTrue(result, "Item is required");
         }
 
         [TestMethod]
         public void Task_OnValidate_Requires_Sender()
         {
+            bool result = false;
             try
             {
                 // Act
@@ -209,14 +212,16 @@ namespace Crmvc.Test
                 for (int i = 0; i < ex.RuleValidationIssues.Count; i++)
                 {
                     if (ex.RuleValidationIssues[i].PropertyName.Contains("Sender"))
-                        Assert.IsTrue(true);
+                        result = true;
                 }
             }
+            Assert.IsTrue(result, "Sender is required");
         }
 
         [TestMethod]
         public void Task_OnValidate_Requires_Description()
         {
+            bool result = false;
             try
             {
                 // Act
@@ -230,14 +235,16 @@ namespace Crmvc.Test
                 for (int i = 0; i < ex.RuleValidationIssues.Count; i++)
                 {
                     if (ex.RuleValidationIssues[i].PropertyName.Contains("Description"))
-                        Assert.IsTrue(true);
+                        result = true;
                 }
             }
+            Assert.IsTrue(result, "Subject is required");
         }
 
         [TestMethod]
         public void Task_OnValidate_Requires_TaskTypeId()
         {
+            bool result = false;
             try
             {
                 // Act
@@ -252,9 +259,10 @@ namespace Crmvc.Test
                 for (int i = 0; i < ex.RuleValidationIssues.Count; i++)
                 {
                     if (ex.RuleValidationIssues[i].PropertyName.Contains("TaskTypeId"))
-                        Assert.IsTrue(true);
+                        result = true;
                 }
             }
+            Assert.IsTrue(result, "Type is required");
         }
 
         /// <summary>
@@ -284,6 +292,7 @@ namespace Crmvc.Test
         [TestMethod]
         public void Task_OnValidate_Requires_Year_not_In_future()
         {
+            bool result = false;
             try
             {
                 // Act
@@ -298,10 +307,11 @@ namespace Crmvc.Test
                 for (int i = 0; i < ex.RuleValidationIssues.Count; i++)
                 {
                     if (ex.RuleValidationIssues[i].PropertyName.Contains("Year"))
-                        Assert.IsTrue(true);
+                        result = true;
                 }
 
             }
+            Assert.IsTrue(result, "Year may not exceed the current year");
         }        
 
         /// <summary>
@@ -311,6 +321,7 @@ namespace Crmvc.Test
         [TestMethod]
         public void Task_OnValidate_Limits_Sequence_length()
         {
+            bool result = false;
             try
             {
                 // Act
@@ -337,9 +348,10 @@ namespace Crmvc.Test
                 for (int i = 0; i < ex.RuleValidationIssues.Count; i++)
                 {
                     if (ex.RuleValidationIssues[i].PropertyName.Contains("Sequence"))
-                        Assert.IsTrue(true, "The max sequence may not be exceeded");
+                        result = true;
                 }
             }
+            Assert.IsTrue(result, "The max sequence may not be exceeded");
         }
 
         /// <summary>
@@ -409,6 +421,7 @@ namespace Crmvc.Test
         public void Task_Code_May_Not_Exceed_255_Characters()
         {
             // Arrange
+            bool result = false;
             try
             {
                 // Act
@@ -426,9 +439,10 @@ namespace Crmvc.Test
                 for (int i = 0; i < ex.RuleValidationIssues.Count; i++)
                 {
                     if (ex.RuleValidationIssues[i].PropertyName.Contains("Code"))
-                        Assert.IsTrue(ex.RuleValidationIssues[i].ErrorMessage == "Task code may not exceed 255 characters.", "Task code may not exceed 255 characters.");
+                        result = (ex.RuleValidationIssues[i].ErrorMessage == "Task code may not exceed 255 characters.");
                 }
             }
+            Assert.IsTrue(result, "Task code may not exceed 255 characters.");
         }
 
         /// <summary>
