@@ -87,6 +87,14 @@ namespace Crmvc.Test
             Assert.AreEqual("Added", index.Single().Code);
             Assert.AreEqual(1, ((List<Task>)((ViewResult)Controller().Results()).ViewData.Model).Count);
             Assert.AreEqual(type.Code, ((Task)((ViewResult)Controller().Details(task.Id)).ViewData.Model).TaskTypeCode);
+
+            // Results shows the ten most recently modified.
+            Task newest = null;
+            for (int i = 0; i < 10; i++)
+                Controller().Add(newest = TestDatabase.NewTask("Added " + i, type, subject, 1));
+            var results = (List<Task>)((ViewResult)Controller().Results()).ViewData.Model;
+            Assert.AreEqual(10, results.Count);
+            Assert.AreEqual(newest.Id, results[0].Id);
         }
 
         [TestMethod]
@@ -137,6 +145,9 @@ namespace Crmvc.Test
 
             Assert.AreEqual(0, Search(controller, "Code", "Search gamma", "ReceivedDate", "not a date", "LogNumber", "2026-1").Count);
             Assert.IsTrue(controller.ModelState.ContainsKey("ReceivedDate"));
+            Assert.AreEqual("Log Number not in the proper format: YYYY-######", controller.ModelState["LogNumber"].Errors[0].ErrorMessage);
+            controller = Controller();
+            Assert.AreEqual(0, Search(controller, "LogNumber", "abcd-000123").Count);
             Assert.AreEqual("Log Number not in the proper format: YYYY-######", controller.ModelState["LogNumber"].Errors[0].ErrorMessage);
         }
     }

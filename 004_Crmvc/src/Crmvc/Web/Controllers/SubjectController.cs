@@ -85,10 +85,10 @@ namespace Crmvc.Web.Controllers
               // A successful save returns to the Admin index, not to this controller's list.
               return RedirectToAction("Index", "Admin");
             }
-            catch
+            catch (RuleViolationException)
             {
-                // Any exception from the save re-renders the form with the model's rule
-                // violations.
+                // A broken rule re-renders the form with the model's rule violations. Any other
+                // failure goes to the error page.
                 BaseError(model);
                 return View(model);
             }
@@ -112,7 +112,7 @@ namespace Crmvc.Web.Controllers
                 _SubjectSvc.SaveSubject(model);
               return RedirectToAction("Index", "Admin");
             }
-            catch
+            catch (RuleViolationException)
             {
                 BaseError(model);
 

@@ -70,9 +70,9 @@ namespace Crmvc.Web.Controllers
             BaseView("Task");
             List<Task> tasks = _taskSvc.GetTaskCollection()
                 .WithModifiedBy(User.Identity.Name)
+                .OrderByDescending(x => x.ModifiedDate)
                 .Skip(0)
                 .Take(10)
-                .OrderByDescending(x => x.ModifiedDate)
                 .ToList();
 
             return View(tasks);
@@ -119,7 +119,7 @@ namespace Crmvc.Web.Controllers
                 _taskSvc.SaveTask(model);
                 return RedirectToAction("Index");
             }
-            catch
+            catch (RuleViolationException)
             {
                 BaseError(model);
                 BaseControls(model);
@@ -218,7 +218,9 @@ namespace Crmvc.Web.Controllers
             {
                 BaseError(tasks[0]);
                 BaseControls(tasks[0]);
-                return View(results);
+                // The failed search shows the form's two criteria rows again, with no results.
+                ModelState.AddModelError("", "The search could not be run.");
+                return View(new List<Task> { tasks[0], tasks[1] });
             }
 
         }
@@ -253,17 +255,17 @@ namespace Crmvc.Web.Controllers
                     // assignments are added.
                     return RedirectToAction(path + thisTask.Id.ToString());
                 }
-                catch
+                catch (RuleViolationException)
                 {
                     AssignError(thisAssign);
                     BaseControls(thisTask);
                     return View(thisTask);
                 }
             }
-            catch
+            catch (RuleViolationException)
             {
-                // When the task save fails, the posted assignment is attached so the form shows it
-                // again.
+                // When the task breaks a rule, the posted assignment is attached so the form shows
+                // it again.
                 alist = new LazyList<Assignment>();
                 alist.Add(thisAssign);
                 thisTask.Assignments = alist;
@@ -312,7 +314,7 @@ namespace Crmvc.Web.Controllers
                     }
                     return RedirectToAction(path);
                 }
-                catch
+                catch (RuleViolationException)
                 {
                     // Restores the default due date so the redisplayed entry row has one, using
                     // the same rule as the GET.
@@ -330,7 +332,7 @@ namespace Crmvc.Web.Controllers
                     return View(task);
                 }
             }
-            catch
+            catch (RuleViolationException)
             {
                 BaseError(task);
                 BaseControls(task);
@@ -564,13 +566,14 @@ namespace Crmvc.Web.Controllers
                 {
                     int seq;
                     string logval = forms.GetValue("LogNumber").AttemptedValue.Trim();
-                    // The log number must be exactly 11 characters with a dash after at least one
-                    // character. For example, "2009-000123" gives Year 2009 and Sequence 123. A
+                    // The log number must be exactly 11 characters with a dash after a numeric
+                    // year. For example, "2009-000123" gives Year 2009 and Sequence 123. A
                     // sequence part that does not parse leaves Sequence at 0.
                     int idx = logval.IndexOf("-");
-                    if ((idx > 0) && logval.Length == 11)
+                    int year;
+                    if ((idx > 0) && logval.Length == 11 && int.TryParse(logval.Substring(0, idx), out year))
                     {
-                        model.Year = int.Parse(logval.Substring(0, idx));
+                        model.Year = year;
                         int.TryParse(logval.Substring((idx + 1), logval.Length - (idx + 1)), out seq);
                         model.Sequence = seq;
                     }

@@ -60,10 +60,10 @@ namespace Crmvc.Web.Controllers
                 _taskTypeSvc.SaveTaskType(model);
                 return RedirectToAction("Index");
             }
-            catch
+            catch (RuleViolationException)
             {
-                // Any exception from the save ends here, and the posted model is shown again with
-                // its rule violations.
+                // A broken rule ends here, and the posted model is shown again with its rule
+                // violations. Any other failure goes to the error page.
                 BaseError(model);
                 return View(model);
             }
@@ -85,7 +85,7 @@ namespace Crmvc.Web.Controllers
                 _taskTypeSvc.SaveTaskType(model);
                 return RedirectToAction("Index");
             }
-            catch
+            catch (RuleViolationException)
             {
                 BaseError(model);
                 return View(model);
