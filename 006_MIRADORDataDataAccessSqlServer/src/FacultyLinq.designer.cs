@@ -101,7 +101,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 			{
 				if ((this._EvaluationId != value))
 				{
-					if (this._Evaluation.HasLoadedOrAssignedValue)
+					if ((this._Evaluation.HasLoadedOrAssignedValue || this._TeacherEvaluationResult.HasLoadedOrAssignedValue))
 					{
 						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
 					}

@@ -40,9 +40,9 @@ namespace MIRADOR.Data
         }
 
         /// <summary>
-        /// Static context shared by all instances of this class.
+        /// This instance's own context, so requests on other threads never share it.
         /// </summary>
-        static MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
+        MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
 
     }
 }

@@ -10,10 +10,10 @@ namespace MIRADOR.Data
     public class ClassroomRepository:IClassroomRepository
     {
         /// <summary>
-        /// This context is shared by every instance and every caller and is never disposed, so the
-        /// two Get methods read through one long-lived context while writes use a fresh one each.
+        /// This instance's own context, so requests on other threads never share it: the two Get
+        /// methods read through it while writes use a fresh one each.
         /// </summary>
-        private static DataContext _ctx = new DataContext();
+        private DataContext _ctx = new DataContext();
 
         public void CreateClassroom(Classroom model)
         {
@@ -142,7 +142,7 @@ namespace MIRADOR.Data
 
         public IQueryable<Classroom> GetClassroomCollection()
         {
-            // The query is deferred and runs against the shared context when the caller enumerates
+            // The query is deferred and runs against this instance's context when the caller enumerates
             // it, so filters added by the caller are translated to SQL.
             var classrooms = _ctx.Classrooms.Select(room => new Classroom
             {

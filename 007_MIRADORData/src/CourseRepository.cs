@@ -8,10 +8,10 @@ namespace MIRADOR.Data
     public class CourseRepository : ICourseRepository
     {
         /// <summary>
-        /// Shared by every call to GetCourseCollection; the create and edit methods open their own
-        /// short-lived context instead.
+        /// This instance's context for GetCourseCollection; the create and edit methods open their
+        /// own short-lived context instead.
         /// </summary>
-        private static DataContext _ctx = new DataContext();
+        private DataContext _ctx = new DataContext();
 
         /// <summary>
         /// Acts as an upsert keyed on classroom and teacher. If a course already exists for that
@@ -67,7 +67,7 @@ namespace MIRADOR.Data
         }
 
         /// <summary>
-        /// The query is deferred and runs against the shared context only when enumerated.
+        /// The query is deferred and runs against this instance's context only when enumerated.
         /// </summary>
         public IQueryable<Course> GetCourseCollection()
         {

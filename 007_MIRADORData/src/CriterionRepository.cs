@@ -24,8 +24,8 @@ namespace MIRADOR.Data
                     {
                         throw ex;
                     }
-                    // Sync copies model.Id onto the entity, so a nonzero model Id overwrites the
-                    // Id of a matched row, and a zero Id marks the entity for insert.
+                    // Sync leaves the entity's key alone, so a matched row keeps its Id and only a
+                    // new entity has Id 0.
                     repository = Sync(repository, model);
                     // Id 0 means the entity is not yet stored; only those are queued for insert,
                     // while loaded rows are tracked and updated on submit.
@@ -104,7 +104,6 @@ namespace MIRADOR.Data
             repository.CriterionTypeId = model.CriterionTypeId;
             repository.Description = model.Description;
             repository.EvaluationId = model.EvaluationId;
-            repository.Id = model.Id;
             repository.ModifiedBy = model.ModifiedBy;
             // ModifiedDate always takes the server's local time; any value on the model is
             // ignored.

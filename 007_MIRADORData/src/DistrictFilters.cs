@@ -139,13 +139,13 @@ namespace MIRADOR.Data
         }
 
         /// <summary>
-        /// Uses the same truncating band as the population filters, so for fewer than 100 schools
-        /// the delta is always 0 and the count must match exactly.
+        /// Keeps districts whose school count is within pct percent of the given count; the band
+        /// is taken before dividing, so 40 schools at 10 gives 36 to 44.
         /// </summary>
         public static IQueryable<District> WithSimilarNumberOfSchools(this IQueryable<District> qry, int numberSchools, int pct)
         {
             int delta = 0;
-            delta = (numberSchools / 100) * pct;
+            delta = numberSchools * pct / 100;
 
             return qry
                 .Where(result => result.SchoolCount >= (numberSchools - delta) && result.SchoolCount <= (numberSchools + delta))

@@ -12,10 +12,10 @@ namespace MIRADOR.Data
         GeoRepository core = new GeoRepository();
         SchoolProfileRepository schoolProf = new SchoolProfileRepository();
         /// <summary>
-        /// A single context shared by every instance. The read queries build on it, while every
-        /// write opens its own short-lived context.
+        /// This instance's own context, so requests on other threads never share it. The read
+        /// queries build on it, while every write opens its own short-lived context.
         /// </summary>
-        private static DataContext _ctx = new DataContext();
+        private DataContext _ctx = new DataContext();
         #endregion
 
         #region District CRUD
@@ -79,10 +79,10 @@ namespace MIRADOR.Data
 
         public IQueryable<District> GetDistrictCollection()
         {
-            // Built on the shared static context, so the query is deferred and runs only when the
+            // Built on this instance's context, so the query is deferred and runs only when the
             // caller enumerates it.
             return from dstrx in _ctx.Districts
-                   let distType = GetDistrictTypeCollection(dstrx.DistrictTypeId) as DistrictType
+                   let distType = GetDistrictTypeCollection(dstrx.DistrictTypeId).FirstOrDefault()
                    select new District
                    {
                        Id = dstrx.Id,
@@ -91,8 +91,8 @@ namespace MIRADOR.Data
                        EstChildrenInPoverty = dstrx.EstChildrenInPoverty,
                        EstPop5to17 = dstrx.EstPop5to17,
                        EstPopTotal = dstrx.EstPopTotal,
-                       EstPop5to17Pct = (double)dstrx.EstPop5to17 / (double)dstrx.EstPopTotal,
-                       EstChildrenInPovertyPct = (double)dstrx.EstChildrenInPoverty / (double)dstrx.EstPop5to17,
+                       EstPop5to17Pct = dstrx.EstPopTotal == 0 ? 0 : (double)dstrx.EstPop5to17 / (double)dstrx.EstPopTotal,
+                       EstChildrenInPovertyPct = dstrx.EstPop5to17 == 0 ? 0 : (double)dstrx.EstChildrenInPoverty / (double)dstrx.EstPop5to17,
                        StateId = dstrx.StateId,
                        StateAbbr = dstrx.StateAbbr,
                        DistrictTypeId = dstrx.DistrictTypeId,
@@ -132,7 +132,7 @@ namespace MIRADOR.Data
             repository.MetroMicroAreaId = model.MetroMicroAreaId;
             repository.MetroStatusId = model.MetroStatusId;
             repository.StateAbbr = model.StateAbbr;
-            repository.StateAgencyId = model.StateAbbr;
+            repository.StateAgencyId = model.StateAgencyId;
             repository.StateId = model.StateId;
             repository.SupervisoryUnionId = model.SupervisoryUnionId;
         }

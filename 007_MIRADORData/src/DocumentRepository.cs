@@ -12,9 +12,9 @@ namespace MIRADOR.Data
    public class DocumentRepository : IDocumentRepository
    {
       /// <summary>
-      /// One static context is shared by all instances of this class.
+      /// This instance's own context, so requests on other threads never share it.
       /// </summary>
-      private static DataContext _ctx = new DataContext();
+      private DataContext _ctx = new DataContext();
 
       public IQueryable<SourceFile> GetSourceFileCollection()
       {

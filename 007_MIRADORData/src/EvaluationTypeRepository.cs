@@ -38,8 +38,8 @@ namespace MIRADOR.Data
                         throw e;                        
                     }
                     
-                    // Sync copies model.Id, so a nonzero Id stops the insert even when the lookup
-                    // returned a new entity.
+                    // Sync leaves the entity's key alone, so only a new entity from the lookup is
+                    // inserted.
                     repository = Sync(repository, model);
 
                     if (repository.Id == 0)
@@ -60,7 +60,7 @@ namespace MIRADOR.Data
         }
 
         /// <summary>
-        /// Updates by Id. A missing row becomes an insert only when model.Id is 0.
+        /// Updates by Id. A missing row becomes an insert.
         /// </summary>
         public void EditEvaluationType(EvaluationType model)
         {
@@ -121,7 +121,6 @@ namespace MIRADOR.Data
             repository.Code = model.Code;
             repository.Bias = model.Bias;
             repository.Correlation = model.Correlation;
-            repository.Id = model.Id;
             repository.Description = model.Description;
             repository.ModifiedBy = model.ModifiedBy;
             // The modified time comes from the server clock here, not from the model.

@@ -80,8 +80,7 @@ namespace MIRADOR.Data
 
                     try
                     {
-                        // Only the submit is inside the try, so a null string field in Sync throws
-                        // before this block is reached.
+                        // Only the submit is inside the try.
                         _ctx.SubmitChanges();
 
                         //Update the IDs
@@ -147,24 +146,25 @@ namespace MIRADOR.Data
             repository.Active = true;
             repository.AdvancedDegrees = model.AdvancedDegrees;
             repository.CountryOfOriginId = (int)model.CountryOfOriginId;
-            // Email, names and phone are trimmed, so any of them being null throws
-            // NullReferenceException before anything is saved.
-            repository.Email = model.Email.Trim();
+            // Email, names and phone are trimmed; a missing email, middle name or phone stays
+            // null.
+            repository.Email = model.Email?.Trim();
             repository.Gender = (char)model.Gender;
             repository.IsTeacherSpecialEd = (bool)model.IsTeacherSpecialEd;
             repository.ModifiedBy = model.ModifiedBy;
             repository.ModifiedDate = DateTime.Now;
             repository.NameFirst = model.NameFirst.Trim();
-            repository.NameMiddle = model.NameMiddle.Trim();
+            repository.NameMiddle = model.NameMiddle?.Trim();
             repository.NameLast = model.NameLast.Trim();
             repository.PositionId = (int)model.PositionId;
             repository.PrimaryAddressId = (int?)model.PrimaryAddressId;
             repository.PrimaryEthnicityId = (int?)model.PrimaryEthnicityId;
             repository.PrimaryLanguageId = (int?)model.PrimaryLanguageId;
-            repository.PrimaryPhone = model.PrimaryPhone.Trim();
+            repository.PrimaryPhone = model.PrimaryPhone?.Trim();
             repository.PrimaryRaceId = (int?)model.PrimaryRaceId;
             repository.ProfessionallyCertified = model.ProfessionallyCertified;
             repository.Salutation = model.Salutation;
+            repository.SchoolId = (int)model.SchoolId;
             repository.YearsAtCurrentSchool = (int)model.YearsAtCurrentSchool;
             repository.YearsExperience = (int)model.YearsExperience;
             return repository;

@@ -23,9 +23,11 @@ namespace MIRADOR.Data
                     if (model.Id > 0)
                     {
                         // SingleOrDefault returns null when no row has this key, so a fresh entity
-                        // is used in its place.
+                        // is used in its place and inserted.
                         var entity = db.Addresses.Where(a => a.Id == model.Id).SingleOrDefault() ?? new MIRADOR.Data.SqlRepository.Address();
                         SyncAddress(entity, model);
+                        if (entity.Id == 0)
+                            db.Addresses.InsertOnSubmit(entity);
                         db.SubmitChanges();
                         model.Id = entity.Id;
                     }

@@ -22,6 +22,9 @@ namespace MIRADOR.Data
             // SingleOrDefault throws when more than one school has this id and returns null when
             // none does.
             School school = SchoolFilters.WithId(repository.GetSchoolCollection(), SchoolId).SingleOrDefault();
+            // No such school keeps no grade level.
+            if (school == null)
+                return qry.Where(gradelevel => false);
 
             return from gradelevel in qry
                    where gradelevel.Id >= school.GradeLowestId  && gradelevel.Id <= school.GradeHighestId 

@@ -7,7 +7,7 @@ using System.Web.Security;
 namespace MIRADOR.Data
 {
     /// <summary>
-    /// Serves both gradebooks and grade levels from one static context; only the two Get methods
+    /// Serves both gradebooks and grade levels from one context per instance; only the two Get methods
     /// are implemented.
     /// </summary>
     public class GradeRepository : IGradeRepository
@@ -87,10 +87,9 @@ namespace MIRADOR.Data
 
 
         /// <summary>
-        /// Shared static context; all GradeRepository instances read through the same connection
-        /// and cache.
+        /// This instance's own context, so requests on other threads never share it.
         /// </summary>
-        static MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
+        MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
 
     }
 }

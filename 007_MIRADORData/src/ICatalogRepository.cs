@@ -64,11 +64,7 @@ namespace MIRADOR.Data
 
         IQueryable<LessonPlan> GetLessonPlanCollection();
 
-        /// <summary>
-        /// Element type is Race, the same as GetRaceCollection, so callers of this method receive
-        /// Race rows.
-        /// </summary>
-        IQueryable<Race> GetLessonTypeCollection();
+        IQueryable<LessonType> GetLessonTypeCollection();
 
         IQueryable<Person> GetPersonCollection();
 

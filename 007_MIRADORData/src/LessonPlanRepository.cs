@@ -6,12 +6,12 @@ using MIRADOR.Data.SqlRepository;
 namespace MIRADOR.Data
 {
     /// <summary>
-    /// All instances share one static context for reads, so its tracked objects and any caching are
-    /// process-wide.
+    /// Each instance reads through its own context, so its tracked objects and any caching stay
+    /// with that instance.
     /// </summary>
     public class LessonPlanRepository : ILessonPlanRepository
     {      
-        static DataContext _ctx = new DataContext();
+        DataContext _ctx = new DataContext();
 
         /// <summary>
         /// Only listing is implemented; create, bulk create, delete and edit always throw.
@@ -38,7 +38,7 @@ namespace MIRADOR.Data
 
         public IQueryable<LessonPlan> GetLessonPlanCollection()
         {
-            // Deferred query over the shared static context; casts to int, DateTime and decimal
+            // Deferred query over this instance's context; casts to int, DateTime and decimal
             // throw when the column value is null.
             return (from lessnPln in _ctx.LessonPlans
                     select new LessonPlan

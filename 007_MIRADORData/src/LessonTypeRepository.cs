@@ -50,10 +50,9 @@ namespace MIRADOR.Data
 
 
         /// <summary>
-        /// Static context shared by every instance and request, so it lives for the whole app
-        /// domain and keeps its cached rows.
+        /// This instance's own context, so requests on other threads never share it.
         /// </summary>
-        static MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
+        MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
 
     }
 }

@@ -7,16 +7,15 @@ using MIRADOR.Data.SqlRepository;
 
 namespace MIRADOR.Data {
    /// <summary>
-   /// Serves positions as application models projected from the Positions table of the shared data
+   /// Serves positions as application models projected from the Positions table of the instance's data
    /// context.
    /// </summary>
    public class PositionRepository : IPositionRepository
    {
       /// <summary>
-      /// A single static context is shared by every instance of this class for the life of the
-      /// process.
+      /// This instance's own context, so requests on other threads never share it.
       /// </summary>
-      private static DataContext _ctx = new DataContext();
+      private DataContext _ctx = new DataContext();
 
       public void CreatePosition(Position model)
       {

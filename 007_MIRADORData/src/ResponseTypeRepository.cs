@@ -54,9 +54,7 @@ namespace MIRADOR.Data
 
         private SqlRepository.ResponseType Sync(SqlRepository.ResponseType repository, ResponseType model)
         {
-            // Copies the caller's Id onto the entity. An entity is inserted only when this leaves
-            // it at 0.
-            repository.Id = model.Id;
+            // The entity keeps its own key. An entity is inserted only when none was found, at 0.
             repository.Code = model.Code;
             repository.Description = model.Description;
             repository.ModifiedBy = model.ModifiedBy;

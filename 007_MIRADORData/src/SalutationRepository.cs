@@ -9,10 +9,9 @@ namespace MIRADOR.Data
     {
 
         /// <summary>
-        /// One data context is shared by every instance and every thread, since the field is
-        /// static.
+        /// This instance's own context, so requests on other threads never share it.
         /// </summary>
-        private static Pdb.DataContext _ctx = new Pdb.DataContext();
+        private Pdb.DataContext _ctx = new Pdb.DataContext();
 
         #region ISalutationRepository Members
 

@@ -7,19 +7,17 @@ namespace MIRADOR.Data
     public class SchoolProfileRepository : ISchoolProfileRepository
     {
         /// <summary>
-        /// One static context is shared by every instance and every caller of the read methods and
-        /// lives for the life of the process. Its object cache and change tracking are never reset,
-        /// and DataContext is not thread-safe, so concurrent reads share one instance. Writes do
-        /// not use it; they open their own short-lived context.
+        /// The read methods' context, one per instance, so requests on other threads never share
+        /// it. Writes do not use it; they open their own short-lived context.
         /// </summary>
-        static DataContext _ctx = new DataContext();
+        DataContext _ctx = new DataContext();
 
         #region School Level
 
         public IQueryable<SchoolLevel> GetSchoolLevelCollection()
         {
             // The projection builds new objects inside the query, so the result is still a
-            // deferred query against the shared context: it runs only when enumerated, and filters
+            // deferred query against this instance's context: it runs only when enumerated, and filters
             // added later by callers are translated to SQL.
             var collection = (from e in _ctx.SchoolLevels
                               select new SchoolLevel
@@ -122,9 +120,7 @@ namespace MIRADOR.Data
 
         public IQueryable<SchoolProfile> GetSchoolProfileCollection()
         {
-            // Deferred query over the shared context; nothing is read until enumerated.
-            // GradeHighestOfferedId and GradeLowestOfferedId are written by Sync but are not part
-            // of this projection, so they come back unset.
+            // Deferred query over this instance's context; nothing is read until enumerated.
             var collection = (from profile in _ctx.SchoolProfiles
                               select new SchoolProfile
                               {
@@ -143,6 +139,8 @@ namespace MIRADOR.Data
                                   DangerousIncidents = profile.DangerousIncidents,
                                   EnglishLanguageLearners = profile.EnglishLanguageLearners,
                                   FamiliesInPoverty = profile.FamiliesInPoverty,
+                                  GradeHighestOfferedId = profile.GradeHighestOfferedId,
+                                  GradeLowestOfferedId = profile.GradeLowestOfferedId,
                                   HoursInstructionPerDay = profile.HoursInstructionPerDay,
                                   LanguageOtherThanEnglishSpokenInHome = profile.LanguageOtherThanEnglishSpokenInHome,
                                   MaintenanceBacklog = profile.MaintenanceBacklog,
@@ -200,6 +198,7 @@ namespace MIRADOR.Data
             // Administrators and ClassroomTeachers are turned from nullable to a value, so a
             // missing count is stored as 0 rather than null.
             repository.Administrators = model.Administrators.GetValueOrDefault(0);
+            repository.AdultsWithoutHSDiplomasPct = model.AdultsWithoutHSDiplomasPct;
             repository.AdvancedDegreedStaff = model.AdvancedDegreedStaff;
             repository.AnnualBudget = model.AnnualBudget;
             repository.CertifiedProfessionalStaff = model.CertifiedProfessionalStaff;

@@ -89,9 +89,9 @@ namespace MIRADOR.Data
         }
 
         /// <summary>
-        /// Static context shared by all StudentRepository instances.
+        /// This instance's own context, so requests on other threads never share it.
         /// </summary>
-        static MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
+        MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
 
     }
 }

@@ -11,7 +11,7 @@ namespace MIRADOR.Data
     public class SubjectRepository : ISubjectRepository
     {
         #region fields
-        private static DataContext _ctx = new DataContext();
+        private DataContext _ctx = new DataContext();
         #endregion
 
         #region interface implementations
@@ -97,7 +97,7 @@ namespace MIRADOR.Data
 
         public IQueryable<Subject> GetSubjectCollection()
         {
-            // Deferred query on the shared static context; it runs when enumerated, and
+            // Deferred query on this instance's context; it runs when enumerated, and
             // SubjectType maps to the related type's Code.
             return _ctx.Subjects.Select(sbjct => new Subject
             {

@@ -15,10 +15,10 @@ namespace MIRADOR.Data
     public class SubjectTypeRepository : ISubjectTypeRepository
     {
         /// <summary>
-        /// One static context shared by every instance and every call to GetSubjectTypeCollection;
-        /// it is never disposed.
+        /// The context of this instance's GetSubjectTypeCollection calls, so requests on other
+        /// threads never share it.
         /// </summary>
-        private static MIRADOR.Data.SqlRepository.DataContext _ctx =  new MIRADOR.Data.SqlRepository.DataContext();
+        private MIRADOR.Data.SqlRepository.DataContext _ctx =  new MIRADOR.Data.SqlRepository.DataContext();
         
         /// <summary>
         /// Upserts by Code: a matching row is updated, otherwise a new row is inserted. A null
@@ -43,8 +43,8 @@ namespace MIRADOR.Data
                         throw e;                        
                     }
                     
-                    // Sync copies model.Id onto the entity, so if the model's Id is not 0 no
-                    // insert is queued even when no row matched the code.
+                    // Sync leaves the entity's key alone, so an insert is queued exactly when no
+                    // row matched the code.
                     repository = Sync(repository, model);
 
                     if (repository.Id == 0)
@@ -66,8 +66,7 @@ namespace MIRADOR.Data
         }
 
         /// <summary>
-        /// Looks the row up by Id; if none is found a new entity is built, and it is inserted only
-        /// when model.Id is 0.
+        /// Looks the row up by Id; if none is found a new entity is built and inserted.
         /// </summary>
         public void EditSubjectType(SubjectType model)
         {
@@ -125,7 +124,6 @@ namespace MIRADOR.Data
         {
             repository.Code = model.Code;
             repository.Description = model.Description;
-            repository.Id = model.Id;
             repository.ModifiedBy = model.ModifiedBy;
             // The modified time is always set here from the server clock, and any value on the
             // model is ignored.

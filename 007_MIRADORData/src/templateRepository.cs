@@ -48,9 +48,9 @@ namespace MIRADOR.Data
 
 
         /// <summary>
-        /// One context shared by all instances of this class, created when the type is first used.
+        /// This instance's own context, so requests on other threads never share it.
         /// </summary>
-        static MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
+        MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
 
     }
 }

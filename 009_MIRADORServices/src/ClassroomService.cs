@@ -44,13 +44,13 @@ namespace MIRADOR.Services {
         }
 
         /// <summary>
-        /// Only the first element is validated before the whole list goes to the repository. An
-        /// empty list throws ArgumentOutOfRangeException and a null list throws before the
-        /// repository is reached.
+        /// Every element is validated before the whole list goes to the repository. A null list
+        /// throws before the repository is reached.
         /// </summary>
         public void CreateClassroom(List<Classroom> classroomList)
         {
-            classroomList[0].OnValidate();
+            foreach (Classroom classroom in classroomList)
+                classroom.OnValidate();
 
             try
             {

@@ -50,10 +50,7 @@ namespace MIRADOR.Services
         void CreateHouseholdMember(List<HouseholdMember> model);
         void DeleteHouseholdMember(HouseholdMember model);
         void EditHouseholdMember(HouseholdMember model);
-        /// <summary>
-        /// This getter returns Household, not HouseholdMember.
-        /// </summary>
-        Household GetHouseholdMember(int id);
+        HouseholdMember GetHouseholdMember(int id);
         IQueryable<HouseholdMember> GetHouseholdMemberCollection();
 
 
