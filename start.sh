@@ -8,7 +8,7 @@ port="${1:-8080}"
 [ -f "$web/bin/Crmvc.Web.dll" ] || dotnet build "$here/Crmvc.sln" -v q -nologo
 bash "$here/stubs/Xsp4/build.sh"
 mkdir -p "$web/App_Data"
-[ -f "$web/App_Data/Crmvc.db" ] || sqlite3 "$web/App_Data/Crmvc.db" < "$here/001_CrmvcData/src/SqlRepository/Schema.sql"
+[ -f "$web/App_Data/Crmvc.db" ] || sqlite3 "$web/App_Data/Crmvc.db" < "$here/Crmvc/Data/SqlRepository/Schema.sql"
 cd "$web"
 # Compiled views go to a folder of this port, so servers on other ports do not share them.
 export TMPDIR="${TMPDIR:-/tmp}/crmvc-$port"
