@@ -3,7 +3,7 @@
 # on 127.0.0.1, port $1 (default 8080).
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
-web="$here/004_Crmvc/src/Crmvc/Web"
+web="$here/Crmvc/Web"
 port="${1:-8080}"
 [ -f "$web/bin/Crmvc.Web.dll" ] || dotnet build "$here/Crmvc.sln" -v q -nologo
 bash "$here/stubs/Xsp4/build.sh"
