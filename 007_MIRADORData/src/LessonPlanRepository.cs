@@ -16,22 +16,22 @@ namespace MIRADOR.Data
         /// <summary>
         /// Only listing is implemented; create, bulk create, delete and edit always throw.
         /// </summary>
-        public void CreateLessonPlan(LessonPlan gradebookToCreate)
+        public void CreateLessonPlan(LessonPlan lessonPlanToCreate)
         {
             throw new NotImplementedException();
         }
 
-        public void CreateLessonPlan(List<LessonPlan> gradebookList)
+        public void CreateLessonPlan(List<LessonPlan> lessonPlanList)
         {
             throw new NotImplementedException();
         }
 
-        public void DeleteLessonPlan(LessonPlan gradebookToDelete)
+        public void DeleteLessonPlan(LessonPlan lessonPlanToDelete)
         {
             throw new NotImplementedException();
         }
 
-        public void EditLessonPlan(LessonPlan gradebookToEdit)
+        public void EditLessonPlan(LessonPlan lessonPlanToEdit)
         {
             throw new NotImplementedException();
         }
