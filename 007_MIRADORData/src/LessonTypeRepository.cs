@@ -13,22 +13,22 @@ namespace MIRADOR.Data
     public class LessonTypeRepository : ILessonTypeRepository
     {
                 
-        public void CreateLessonType(LessonType gradebookToCreate)
+        public void CreateLessonType(LessonType model)
         {
             throw new NotImplementedException();
         }
 
-        public void CreateLessonType(List<LessonType> gradebookList)
+        public void CreateLessonType(List<LessonType> model)
         {
             throw new NotImplementedException();
         }
 
-        public void DeleteLessonType(LessonType gradebookToDelete)
+        public void DeleteLessonType(LessonType model)
         {
             throw new NotImplementedException();
         }
 
-        public void EditLessonType(LessonType gradebookToEdit)
+        public void EditLessonType(LessonType model)
         {
             throw new NotImplementedException();
         }
