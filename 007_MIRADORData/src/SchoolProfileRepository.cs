@@ -61,22 +61,22 @@ namespace MIRADOR.Data
                     using (DataContext db = new DataContext())
                     {
                         //check if already exists
-                        MIRADOR.Data.SqlRepository.SchoolProfile __model = db.SchoolProfiles.Where(s => s.SchoolId == model.SchoolId && s.SchoolYearId == model.SchoolYearId).SingleOrDefault() ?? new MIRADOR.Data.SqlRepository.SchoolProfile();
+                        MIRADOR.Data.SqlRepository.SchoolProfile profile = db.SchoolProfiles.Where(s => s.SchoolId == model.SchoolId && s.SchoolYearId == model.SchoolYearId).SingleOrDefault() ?? new MIRADOR.Data.SqlRepository.SchoolProfile();
                         // The model's Id is never copied into the row; the stored row is found
                         // only by school and year, so changing SchoolId or SchoolYearId on an
                         // existing model leads to a new row or to a different school's row, not a
                         // rename of the old one.
-                        Sync(__model, model);
+                        Sync(profile, model);
                         // An Id of zero means no row matched and a fresh entity was built, so it
                         // must be queued for insert; a matched row is already tracked by this
                         // context and its changes are saved by SubmitChanges alone.
-                        if (__model.Id == 0)
-                            db.SchoolProfiles.InsertOnSubmit(__model);
+                        if (profile.Id == 0)
+                            db.SchoolProfiles.InsertOnSubmit(profile);
                         db.SubmitChanges();
                         // After SubmitChanges, LINQ to SQL has filled in the Id of an inserted
                         // row, so the caller's model gets the database Id whether the row was
                         // inserted or updated.
-                        model.Id = __model.Id;
+                        model.Id = profile.Id;
                     }
                 }
             }
@@ -102,12 +102,12 @@ namespace MIRADOR.Data
                     using (DataContext db = new DataContext())
                     {
                         //check if already exists
-                        MIRADOR.Data.SqlRepository.SchoolProfile _model = db.SchoolProfiles.Where(s => s.SchoolId == model.SchoolId && s.SchoolYearId == model.SchoolYearId).SingleOrDefault() ?? new MIRADOR.Data.SqlRepository.SchoolProfile();
-                        Sync(_model, model);
-                        if(_model.Id == 0)
-                            db.SchoolProfiles.InsertOnSubmit(_model);
+                        MIRADOR.Data.SqlRepository.SchoolProfile profile = db.SchoolProfiles.Where(s => s.SchoolId == model.SchoolId && s.SchoolYearId == model.SchoolYearId).SingleOrDefault() ?? new MIRADOR.Data.SqlRepository.SchoolProfile();
+                        Sync(profile, model);
+                        if(profile.Id == 0)
+                            db.SchoolProfiles.InsertOnSubmit(profile);
                         db.SubmitChanges();
-                        model.Id = _model.Id;
+                        model.Id = profile.Id;
                     }
                 }
 
