@@ -31,16 +31,16 @@ namespace MIRADOR.Data
         public List<RuleViolation> GetRuleViolations()
         {
             // A new list per call, always empty since this record has no rules.
-            List<RuleViolation> _violations_ = new List<RuleViolation>();
-            return _violations_;
+            List<RuleViolation> ruleViolations = new List<RuleViolation>();
+            return ruleViolations;
         }
         public void OnValidate()
         {
             // The rule list is always empty here, so this never throws until rules are added to
             // GetRuleViolations.
-            List<RuleViolation> _violations_ = GetRuleViolations();
-            if (_violations_.Count != 0)
-                throw new RuleViolationException("Business Rule Violations", _violations_);
+            List<RuleViolation> ruleViolations = GetRuleViolations();
+            if (ruleViolations.Count != 0)
+                throw new RuleViolationException("Business Rule Violations", ruleViolations);
         }
     }
 }
