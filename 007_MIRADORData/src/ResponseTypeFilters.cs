@@ -7,9 +7,9 @@ namespace MIRADOR.Data
         public static System.Linq.IQueryable<ResponseType> WithId(this System.Linq.IQueryable<ResponseType> qry,int id)
         {
             // Lazy filter by Id; yields an empty sequence when no row matches.
-            return from ResponseType in qry
-                   where ResponseType.Id == id
-                   select ResponseType;
+            return from responseType in qry
+                   where responseType.Id == id
+                   select responseType;
         }
 
     }
