@@ -49,7 +49,7 @@ namespace MIRADOR.Data
             // This context is not disposed here, because the returned query is deferred and needs
             // it open when enumerated.
             DataContext ctx = new DataContext();
-            return ctx.ResponseTypes.Select(model => new ResponseType() { Code = model.Code, Id = model.Id, Description = model.Description,ModifiedBy = model.ModifiedBy, ModifiedDate = model.ModifiedDate});
+            return ctx.ResponseTypes.Select(entity => new ResponseType() { Code = entity.Code, Id = entity.Id, Description = entity.Description,ModifiedBy = entity.ModifiedBy, ModifiedDate = entity.ModifiedDate});
         }
 
         private SqlRepository.ResponseType Sync(SqlRepository.ResponseType repository, ResponseType model)
