@@ -1291,8 +1291,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
                 // been loaded or assigned. Assigning null to a fresh profile therefore still marks
                 // the reference as assigned, and from then on the SchoolId setter throws.
                 // Assigning the same School again does nothing.
-                bool shouldRun = (ReferenceEquals(previousValue, value) == false) || (this._School.HasLoadedOrAssignedValue == false);
-                if ((shouldRun == true))
+                if (((ReferenceEquals(previousValue, value) == false) || (this._School.HasLoadedOrAssignedValue == false)))
 				{
 					this.SendPropertyChanging();
                     if ((previousValue != null))
