@@ -128,7 +128,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 
 		private EntityRef<District> _District;
 
-    private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
 		public DistrictProfile()
 		{

@@ -42,17 +42,17 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 		
 		private System.Nullable<int> _studentsFemale;
 
-        private System.Nullable<int> _studentsperformingGradeLvl;
+		private System.Nullable<int> _studentsperformingGradeLvl;
 
-        private System.Nullable<int> _studentsperformingAboveGradeLvl;
+		private System.Nullable<int> _studentsperformingAboveGradeLvl;
 
-        private System.Nullable<int> _studentsperformingBelowGradeLvl;
+		private System.Nullable<int> _studentsperformingBelowGradeLvl;
 
-        private System.Nullable<int> _studentsKeptBack;
+		private System.Nullable<int> _studentsKeptBack;
 
-        private System.Nullable<int> _studentsSuspended;
+		private System.Nullable<int> _studentsSuspended;
 
-        private System.Nullable<int> _studentsExpelled;
+		private System.Nullable<int> _studentsExpelled;
 		
 		private System.Nullable<decimal> _StudentsReducedPriceMealPct;
 		
@@ -60,15 +60,15 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 		
 		private System.Nullable<int> _StudentsGraduated;
 
-        private System.Nullable<int> _studentsTransferredOut;
+		private System.Nullable<int> _studentsTransferredOut;
 
-        private System.Nullable<int> _studentsTransferredIn;
+		private System.Nullable<int> _studentsTransferredIn;
 		
 		private System.Nullable<int> _EnglishLanguageLearners;
 		
 		private System.Nullable<int> _LanguageOtherThanEnglishSpokenInHome;
 
-        private System.Nullable<int> _StudentsEIP;
+		private System.Nullable<int> _StudentsEIP;
 		
 		private System.Nullable<int> _StudentsSpecialEd;
 		
@@ -90,11 +90,11 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 		
 		private System.Nullable<int> _ClassroomTeachers;
 		
-        private System.Nullable<int> _Administrators;
+		private System.Nullable<int> _Administrators;
 
-        private System.Nullable<int> _CertifiedProfessionalStaff;
+		private System.Nullable<int> _CertifiedProfessionalStaff;
 
-        private System.Nullable<int> _AdvancedDegreedStaff;
+		private System.Nullable<int> _AdvancedDegreedStaff;
 		
 		private System.Nullable<decimal> _TeachersExperienceAvgYrs;
 		
@@ -140,7 +140,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 		
 		private System.Nullable<int> _FamiliesInPoverty;
 
-        private System.Nullable<int> _CommunityId;
+		private System.Nullable<int> _CommunityId;
 		
 		private System.DateTime _ModifiedDate;
 		
@@ -315,7 +315,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_studentsperformingGradeLvl", DbType="Int")]
-        public System.Nullable<int> studentsperformingGradeLvl
+		public System.Nullable<int> studentsperformingGradeLvl
 		{
 			get
 			{
@@ -327,13 +327,13 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 				{
 					this.SendPropertyChanging();
 					this._studentsperformingGradeLvl = value;
-                    this.SendPropertyChanged("studentsperformingGradeLvl");
+					this.SendPropertyChanged("studentsperformingGradeLvl");
 				}
 			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_studentsperformingAboveGradeLvl", DbType="Int")]
-        public System.Nullable<int> studentsperformingAboveGradeLvl
+		public System.Nullable<int> studentsperformingAboveGradeLvl
 		{
 			get
 			{
@@ -345,13 +345,13 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 				{
 					this.SendPropertyChanging();
 					this._studentsperformingAboveGradeLvl = value;
-                    this.SendPropertyChanged("studentsperformingAboveGradeLvl");
+					this.SendPropertyChanged("studentsperformingAboveGradeLvl");
 				}
 			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_studentsperformingBelowGradeLvl", DbType="Int")]
-        public System.Nullable<int> studentsperformingBelowGradeLvl
+		public System.Nullable<int> studentsperformingBelowGradeLvl
 		{
 			get
 			{
@@ -363,7 +363,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 				{
 					this.SendPropertyChanging();
 					this._studentsperformingBelowGradeLvl = value;
-                    this.SendPropertyChanged("studentsperformingBelowGradeLvl");
+					this.SendPropertyChanged("studentsperformingBelowGradeLvl");
 				}
 			}
 		}
@@ -554,7 +554,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StudentsEIP", DbType="Int")]
-        public System.Nullable<int> StudentsEIP
+		public System.Nullable<int> StudentsEIP
 		{
 			get
 			{
@@ -566,7 +566,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 				{
 					this.SendPropertyChanging();
 					this._StudentsEIP = value;
-                    this.SendPropertyChanged("StudentsEIP");
+					this.SendPropertyChanged("StudentsEIP");
 				}
 			}
 		}
@@ -756,7 +756,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Administrators", DbType="Int")]
-        public System.Nullable<int> Administrators
+		public System.Nullable<int> Administrators
 		{
 			get
 			{
@@ -768,7 +768,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 				{
 					this.SendPropertyChanging();
 					this._Administrators = value;
-                    this.SendPropertyChanged("Administrators");
+					this.SendPropertyChanged("Administrators");
 				}
 			}
 		}
@@ -1205,34 +1205,34 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 			}
 		}
 
-        /// <summary>
-        /// This is a plain column with no association in this class, so setting it loads nothing
-        /// and is not checked against another object.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CommunityId", DbType="Int")]
-        public System.Nullable<int> CommunityId
-        {
-            get
-            {
-                return this._CommunityId;
-            }
-            set
-            {
-                if ((this._CommunityId != value))
-                {
-                    this.SendPropertyChanging();
-                    this._CommunityId = value;
-                    this.SendPropertyChanged("CommunityId");
-                }
-            }
-        }
+		/// <summary>
+		/// This is a plain column with no association in this class, so setting it loads nothing
+		/// and is not checked against another object.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CommunityId", DbType="Int")]
+		public System.Nullable<int> CommunityId
+		{
+			get
+			{
+				return this._CommunityId;
+			}
+			set
+			{
+				if ((this._CommunityId != value))
+				{
+					this.SendPropertyChanging();
+					this._CommunityId = value;
+					this.SendPropertyChanged("CommunityId");
+				}
+			}
+		}
 
-        /// <summary>
-        /// SmallDateTime keeps whole minutes and covers a narrower range than DateTime. Seconds are
-        /// lost on save, and an unset value (DateTime's default) is out of range for the column, so
-        /// it cannot be saved.
-        /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifiedDate", DbType="SmallDateTime NOT NULL")]
+		/// <summary>
+		/// SmallDateTime keeps whole minutes and covers a narrower range than DateTime. Seconds are
+		/// lost on save, and an unset value (DateTime's default) is out of range for the column, so
+		/// it cannot be saved.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifiedDate", DbType="SmallDateTime NOT NULL")]
 		public System.DateTime ModifiedDate
 		{
 			get
@@ -1287,40 +1287,40 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 			set
 			{
 				School previousValue = this._School.Entity;
-                // The body runs when a different School is given, or when the reference has never
-                // been loaded or assigned. Assigning null to a fresh profile therefore still marks
-                // the reference as assigned, and from then on the SchoolId setter throws.
-                // Assigning the same School again does nothing.
-                if (((ReferenceEquals(previousValue, value) == false) || (this._School.HasLoadedOrAssignedValue == false)))
+				// The body runs when a different School is given, or when the reference has never
+				// been loaded or assigned. Assigning null to a fresh profile therefore still marks
+				// the reference as assigned, and from then on the SchoolId setter throws.
+				// Assigning the same School again does nothing.
+				if (((ReferenceEquals(previousValue, value) == false) || (this._School.HasLoadedOrAssignedValue == false)))
 				{
 					this.SendPropertyChanging();
-                    if ((previousValue != null))
+					if ((previousValue != null))
 					{
-                        // The reference is cleared before the old school's collection is touched.
-                        // If that removal calls back into this setter with null, previousValue is
-                        // then null and the reference counts as assigned, so the nested call
-                        // changes nothing and cannot recurse.
-                        this._School.Entity = null;
-                        previousValue.SchoolProfiles.Remove(this);
+						// The reference is cleared before the old school's collection is touched.
+						// If that removal calls back into this setter with null, previousValue is
+						// then null and the reference counts as assigned, so the nested call
+						// changes nothing and cannot recurse.
+						this._School.Entity = null;
+						previousValue.SchoolProfiles.Remove(this);
 					}
 					// The new School is stored before it is added to that school's collection. If
 					// the Add calls back into this setter with the same object, ReferenceEquals
 					// holds and the nested call does nothing.
 					this._School.Entity = value;
-                    if ((value != null))
+					if ((value != null))
 					{
-                        value.SchoolProfiles.Add(this);
-                        // The backing field is written directly because the SchoolId setter would
-                        // throw now that the reference is assigned. No separate SchoolId change
-                        // event fires; the single School change event covers both values.
-                        this._SchoolId = value.ID;
+						value.SchoolProfiles.Add(this);
+						// The backing field is written directly because the SchoolId setter would
+						// throw now that the reference is assigned. No separate SchoolId change
+						// event fires; the single School change event covers both values.
+						this._SchoolId = value.ID;
 					}
-                    else
+					else
 					{
-                        // A null School leaves SchoolId at 0. Because DeleteOnNull is set on the
-                        // association, LINQ to SQL deletes this row on the next SubmitChanges
-                        // rather than saving it with key 0.
-                        this._SchoolId = default(int);
+						// A null School leaves SchoolId at 0. Because DeleteOnNull is set on the
+						// association, LINQ to SQL deletes this row on the next SubmitChanges
+						// rather than saving it with key 0.
+						this._SchoolId = default(int);
 					}
 					this.SendPropertyChanged("School");
 				}
@@ -1333,20 +1333,20 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 		/// </summary>
 		public event PropertyChangingEventHandler PropertyChanging;
 		
-        /// <summary>
-        /// This is raised after the change, carrying the exact name of the property that changed.
-        /// </summary>
-        public event PropertyChangedEventHandler PropertyChanged;
+		/// <summary>
+		/// This is raised after the change, carrying the exact name of the property that changed.
+		/// </summary>
+		public event PropertyChangedEventHandler PropertyChanged;
 
-        /// <summary>
-        /// This is virtual so a derived type can observe or extend the notification. An override
-        /// that skips raising the event leaves the change tracker unaware of the edit.
-        /// </summary>
-        protected virtual void SendPropertyChanging()
+		/// <summary>
+		/// This is virtual so a derived type can observe or extend the notification. An override
+		/// that skips raising the event leaves the change tracker unaware of the edit.
+		/// </summary>
+		protected virtual void SendPropertyChanging()
 		{
-            if ((this.PropertyChanging != null))
+			if ((this.PropertyChanging != null))
 			{
-                this.PropertyChanging(this, emptyChangingEventArgs);
+				this.PropertyChanging(this, emptyChangingEventArgs);
 			}
 		}
 		
@@ -1357,11 +1357,11 @@ namespace MIRADOR.Data.DataAccess.SqlServer
 		/// </summary>
 		protected virtual void SendPropertyChanged(String propertyName)
 		{
-            if ((this.PropertyChanged != null))
+			if ((this.PropertyChanged != null))
 			{
-                // A new arguments object is made per call, since the name differs for each
-                // property.
-                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+				// A new arguments object is made per call, since the name differs for each
+				// property.
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 	}
