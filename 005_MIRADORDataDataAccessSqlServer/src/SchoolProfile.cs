@@ -1,3 +1,5 @@
+#pragma warning disable 1591
+
 using System;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;

@@ -1,3 +1,5 @@
+#pragma warning disable 1591
+
 namespace MIRADOR.Data.DataAccess.SqlServer
 {
 	using System.Data.Linq;
