@@ -14,12 +14,12 @@ namespace MIRADOR.Data
             set => this._id = value;
         }
 
-        private string _name;
+        private string _code;
 
         public string Code
         {
-            get => this._name;
-            set => this._name = value;
+            get => this._code;
+            set => this._code = value;
         }
 
         private System.DateTime _modifiedDate;
