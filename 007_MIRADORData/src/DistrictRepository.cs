@@ -9,7 +9,7 @@ namespace MIRADOR.Data
     public class DistrictRepository : IDistrictRepository
     {
         #region Fields
-        GeoRepository core = new GeoRepository();
+        GeoRepository geoRepository = new GeoRepository();
         SchoolProfileRepository schoolProf = new SchoolProfileRepository();
         /// <summary>
         /// This instance's own context, so requests on other threads never share it. The read

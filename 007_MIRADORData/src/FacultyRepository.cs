@@ -12,7 +12,7 @@ namespace MIRADOR.Data
     public class FacultyRepository : IFacultyRepository
     {      
         DataContext _ctx = new DataContext();
-        GeoRepository core = new GeoRepository();
+        GeoRepository geoRepository = new GeoRepository();
        
         #region Public Methods
         
