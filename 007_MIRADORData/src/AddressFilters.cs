@@ -37,9 +37,9 @@ namespace MIRADOR.Data
         /// <summary>
         /// Matches any address whose Id appears in the array; an empty array yields no rows.
         /// </summary>
-        public static IQueryable<Address> WithSchool(this IQueryable<Address> qry, int[] addressess)
+        public static IQueryable<Address> WithSchool(this IQueryable<Address> qry, int[] addressIds)
         {
-            return qry.Where(result => addressess.Contains(result.Id));
+            return qry.Where(result => addressIds.Contains(result.Id));
         }
 
         public static IQueryable<Address> WithState(this IQueryable<Address> qry, int StateId)
