@@ -32,7 +32,7 @@ namespace MIRADOR.Data
                     /* Using LINQ to SQL */
 
                     /* Get the repository to be modified. If not found return new object */
-                    MIRADOR.Data.SqlRepository.District repository = ctx.Districts.Where(d => (d.Code == model.Code) && (d.StateAbbr == model.StateAbbr)).SingleOrDefault<MIRADOR.Data.SqlRepository.District>() ?? new MIRADOR.Data.SqlRepository.District();
+                    MIRADOR.Data.SqlRepository.District repository = ctx.Districts.Where(d => (d.Code == model.Code) && (d.StateAbbr == model.StateAbbr)).SingleOrDefault() ?? new MIRADOR.Data.SqlRepository.District();
 
                     SyncDistrict(repository, model);
 
@@ -63,7 +63,7 @@ namespace MIRADOR.Data
                     /* Using LINQ to SQL */
 
                     /* Get the repository to be modified. If not found return new object */
-                    MIRADOR.Data.SqlRepository.District repository = ctx.Districts.Where(d => d.Id == model.Id).SingleOrDefault<MIRADOR.Data.SqlRepository.District>() ?? new MIRADOR.Data.SqlRepository.District();
+                    MIRADOR.Data.SqlRepository.District repository = ctx.Districts.Where(d => d.Id == model.Id).SingleOrDefault() ?? new MIRADOR.Data.SqlRepository.District();
 
                     SyncDistrict(repository, model);
 
@@ -244,7 +244,7 @@ namespace MIRADOR.Data
                     /* Using LINQ to SQL */
 
                     /* Get the repository to be modified. If not found return new object */
-                    MIRADOR.Data.SqlRepository.DistrictProfile repository = ctx.DistrictProfiles.Where(dp => ( (dp.DistrictId == model.DistrictId) && (dp.SchoolYearId == model.SchoolYearId) )).SingleOrDefault<MIRADOR.Data.SqlRepository.DistrictProfile>() ?? new MIRADOR.Data.SqlRepository.DistrictProfile();
+                    MIRADOR.Data.SqlRepository.DistrictProfile repository = ctx.DistrictProfiles.Where(dp => ( (dp.DistrictId == model.DistrictId) && (dp.SchoolYearId == model.SchoolYearId) )).SingleOrDefault() ?? new MIRADOR.Data.SqlRepository.DistrictProfile();
                       
                     SyncProfile(repository, model);
 
@@ -272,7 +272,7 @@ namespace MIRADOR.Data
                     /* Using LINQ to SQL */
 
                     /* Get the repository to be modified. If not found return new object */
-                    MIRADOR.Data.SqlRepository.DistrictProfile repository = ctx.DistrictProfiles.Where(r => ( (r.Id == model.Id) && (r.SchoolYearId == model.SchoolYearId) )).SingleOrDefault<MIRADOR.Data.SqlRepository.DistrictProfile>() ?? new MIRADOR.Data.SqlRepository.DistrictProfile();
+                    MIRADOR.Data.SqlRepository.DistrictProfile repository = ctx.DistrictProfiles.Where(r => ( (r.Id == model.Id) && (r.SchoolYearId == model.SchoolYearId) )).SingleOrDefault() ?? new MIRADOR.Data.SqlRepository.DistrictProfile();
 
                     try
                     {
