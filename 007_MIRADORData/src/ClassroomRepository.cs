@@ -144,7 +144,7 @@ namespace MIRADOR.Data
         {
             // The query is deferred and runs against this instance's context when the caller enumerates
             // it, so filters added by the caller are translated to SQL.
-            var classrooms = _ctx.Classrooms.Select(room => new Classroom
+            return _ctx.Classrooms.Select(room => new Classroom
             {
                 BroadbandAccess = room.BroadbandAccess,
                 Code = room.Code,
@@ -160,7 +160,6 @@ namespace MIRADOR.Data
                 ModifiedBy = room.ModifiedBy,
                 VideoAccess = room.VideoAccess
             });
-            return classrooms;
         }
 
         private SqlRepository.Classroom Sync(SqlRepository.Classroom clsroom, Classroom model)
@@ -185,7 +184,7 @@ namespace MIRADOR.Data
         {
             // Unlike classrooms, profiles carry no Computers, Size, Code or Description, and each
             // is tied to a classroom and a school year.
-            var classroomProfiles = _ctx.ClassroomProfiles.Select(profile => new ClassroomProfile
+            return _ctx.ClassroomProfiles.Select(profile => new ClassroomProfile
             {
                 BroadbandAccess = profile.BroadbandAccess,
                 ClassroomId = profile.ClassroomId,
@@ -198,7 +197,6 @@ namespace MIRADOR.Data
                 ModifiedDate = profile.ModifiedDate,
                 ModifiedBy = profile.ModifiedBy
             });
-            return classroomProfiles;
         }
     }
 }

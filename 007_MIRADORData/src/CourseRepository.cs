@@ -71,7 +71,7 @@ namespace MIRADOR.Data
         /// </summary>
         public IQueryable<Course> GetCourseCollection()
         {
-            var model = _ctx.Courses.Select(clss => new Course()
+            return _ctx.Courses.Select(clss => new Course()
             {
                 Code = clss.Code,
                 ClassroomId = clss.ClassroomId,
@@ -88,8 +88,6 @@ namespace MIRADOR.Data
                 SchoolYearId = clss.SchoolYearId,
                 SubjectId = clss.SubjectId
             });
-
-            return model;
         }
 
         private MIRADOR.Data.SqlRepository.Course Sync(SqlRepository.Course repository, Course model)

@@ -94,8 +94,7 @@ namespace MIRADOR.Data
             // The context is not disposed here because the returned query runs later, when it is
             // enumerated, and needs an open context.
             SqlRepository.DataContext context = new SqlRepository.DataContext();
-            var criterionCollection = from model in context.Criterions select new Criterion() { Code = model.Code, CriterionTypeId = model.CriterionTypeId, Description = model.Description, EvaluationId = model.EvaluationId, Ordinal = model.Ordinal, ResponseTypeId = model.ResponseTypeId, Weight = model.Weight, Id = model.Id, ModifiedBy = model.ModifiedBy, ModifiedDate = model.ModifiedDate };
-            return criterionCollection;
+            return from model in context.Criterions select new Criterion() { Code = model.Code, CriterionTypeId = model.CriterionTypeId, Description = model.Description, EvaluationId = model.EvaluationId, Ordinal = model.Ordinal, ResponseTypeId = model.ResponseTypeId, Weight = model.Weight, Id = model.Id, ModifiedBy = model.ModifiedBy, ModifiedDate = model.ModifiedDate };
         }
 
         private SqlRepository.Criterion Sync(SqlRepository.Criterion repository, Criterion model)
