@@ -102,8 +102,8 @@ namespace MIRADOR.Data
         {
             // A new context is created on each call and left open, because the returned query
             // still needs it when it is enumerated.
-            MIRADOR.Data.SqlRepository.DataContext _ctx = new MIRADOR.Data.SqlRepository.DataContext();
-            return _ctx.EvaluationTypes.Select(
+            MIRADOR.Data.SqlRepository.DataContext ctx = new MIRADOR.Data.SqlRepository.DataContext();
+            return ctx.EvaluationTypes.Select(
                 model => new MIRADOR.Data.EvaluationType()
                 {
                     Code = model.Code,
