@@ -144,8 +144,7 @@ namespace MIRADOR.Data
         /// </summary>
         public static IQueryable<District> WithSimilarNumberOfSchools(this IQueryable<District> qry, int numberSchools, int pct)
         {
-            int delta = 0;
-            delta = numberSchools * pct / 100;
+            int delta = numberSchools * pct / 100;
 
             return qry
                 .Where(result => result.SchoolCount >= (numberSchools - delta) && result.SchoolCount <= (numberSchools + delta))
