@@ -12,7 +12,7 @@ namespace MIRADOR.Data
     public class FacultyRepository : IFacultyRepository
     {      
         DataContext _ctx = new DataContext();
-        GeoRepository core = new GeoRepository();
+        GeoRepository geoRepository = new GeoRepository();
        
         #region Public Methods
         
@@ -107,11 +107,11 @@ namespace MIRADOR.Data
                        AdvancedDegrees = (int?)teachr.AdvancedDegrees,
                        CountryOfOriginId = (int)teachr.CountryOfOriginId,
                        Gender = (char)teachr.Gender,
-                       Id = (int)teachr.Id,
+                       Id = teachr.Id,
                        IsTeacherSpecialEd = (bool)teachr.IsTeacherSpecialEd,
                        NameFirst = teachr.NameFirst,
                        NameLast = teachr.NameLast,
-                       ModifiedBy = (string)teachr.ModifiedBy,
+                       ModifiedBy = teachr.ModifiedBy,
                        ModifiedDate = (DateTime)teachr.ModifiedDate,
                        NameMiddle = teachr.NameMiddle,
                        PrimaryAddressId = (int?)teachr.PrimaryAddressId,
