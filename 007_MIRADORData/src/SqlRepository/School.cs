@@ -96,7 +96,7 @@ namespace MIRADOR.Data.SqlRepository
 		
 		private int _MailAddressId;
 
-        private int _LocationAddressId;
+		private int _LocationAddressId;
 
 		private System.DateTime _ModifiedDate;
 		
@@ -114,7 +114,7 @@ namespace MIRADOR.Data.SqlRepository
 
 		private EntityRef<Address> _MailingAddress;
 
-        private EntityRef<Address> _LocationAddress;
+		private EntityRef<Address> _LocationAddress;
 		
 		private EntityRef<District> _District;
 		
