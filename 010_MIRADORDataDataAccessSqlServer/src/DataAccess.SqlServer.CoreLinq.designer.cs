@@ -13,10 +13,10 @@ namespace MIRADOR.Data.DataAccess.SqlServer
         {
         }
 
-		public LinqCatalogDataContext(System.Data.IDbConnection connection) :
-			base(connection, mappingSource)
-		{
-		}
+        public LinqCatalogDataContext(System.Data.IDbConnection connection) :
+                base(connection, mappingSource)
+        {
+        }
 
         public LinqCatalogDataContext(string connection, System.Data.Linq.Mapping.MappingSource mappingSource) :
                 base(connection, mappingSource)
@@ -24,7 +24,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer
         }
 
         public LinqCatalogDataContext(System.Data.IDbConnection connection, System.Data.Linq.Mapping.MappingSource mappingSource) :
-            base(connection, mappingSource)
+                base(connection, mappingSource)
         {
         }
         private static System.Data.Linq.Mapping.MappingSource mappingSource = new System.Data.Linq.Mapping.AttributeMappingSource();
