@@ -9,7 +9,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer {
 	public class StudentLinqDataContext : System.Data.Linq.DataContext {
 		
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
-    public StudentLinqDataContext() : 
+		public StudentLinqDataContext() : 
 				base(ConfigurationManager.ConnectionStrings["MIRADORConnectionString"].ConnectionString, mappingSource) {
 		}
 		
