@@ -1,3 +1,4 @@
+#pragma warning disable 1591
 namespace MIRADOR.Data.SqlRepository
 {
 	using System.Data.Linq;
