@@ -1,3 +1,4 @@
+#pragma warning disable 1591
 using System.Data;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
