@@ -1,3 +1,4 @@
+#pragma warning disable 1591
 using System.Data;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
@@ -9,7 +10,7 @@ namespace MIRADOR.Data.DataAccess.SqlServer {
 	public class StudentLinqDataContext : System.Data.Linq.DataContext {
 		
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
-    public StudentLinqDataContext() : 
+		public StudentLinqDataContext() : 
 				base(ConfigurationManager.ConnectionStrings["MIRADORConnectionString"].ConnectionString, mappingSource) {
 		}
 		
