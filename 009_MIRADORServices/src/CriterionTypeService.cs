@@ -71,9 +71,7 @@ namespace MIRADOR.Services
         {
             // Ordered ascending by Code within the query. A later OrderBy by a caller replaces
             // this order, and ThenBy extends it.
-            IQueryable<CriterionType> res = _repository.GetCriterionTypeCollection().OrderBy(col => col.Code);
-
-            return (res);
+            return _repository.GetCriterionTypeCollection().OrderBy(col => col.Code);
         }
 
         #endregion

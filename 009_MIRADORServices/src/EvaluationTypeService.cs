@@ -71,9 +71,7 @@ namespace MIRADOR.Services
         {
             // Sorted ascending by Code as part of the query. A caller's own OrderBy replaces this
             // order, while ThenBy extends it.
-            IQueryable<EvaluationType> res = _repository.GetEvaluationTypeCollection().OrderBy(col => col.Code);
-
-            return (res);
+            return _repository.GetEvaluationTypeCollection().OrderBy(col => col.Code);
         }
 
         #endregion
