@@ -16,9 +16,9 @@ namespace MIRADOR.Services
         District GetDistrict(int id);
         IQueryable<District> GetDistrictCollection();
         /// <summary>
-        /// This overload takes a school id, not a district id, as its filter.
+        /// This overload takes a state id, not a district id, as its filter.
         /// </summary>
-        IQueryable<District> GetDistrictCollection(int schoolId);
+        IQueryable<District> GetDistrictCollection(int stateId);
 
         /// <summary>
         /// District type operations follow the same create, delete, edit and get pattern.
