@@ -38,7 +38,7 @@ namespace MIRADOR.Services
             _repository = repository;
         }
 
-        #region ILookupService Members
+        #region IStudentService Members
 
         /// <summary>
         /// Results are IQueryable, so nothing runs until a caller enumerates them, and callers may
