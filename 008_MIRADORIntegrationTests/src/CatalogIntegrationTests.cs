@@ -8,13 +8,13 @@ namespace MIRADOR.IntegrationTests
     public class CatalogIntegrationTests
     {
         [TestMethod]
-        public void SqlCatalogRepository_Return_Address_AsQueryable_AndNotExecuteQuery_AndCastWorks()
+        public void GeoRepository_Return_Address_AsQueryable_AndNotExecuteQuery_AndCastWorks()
         {
             //arrange
-            var sqlCatalogRepository = new GeoRepository();
+            var geoRepository = new GeoRepository();
 
             //act
-            var addresses = sqlCatalogRepository.GetAddressCollection();
+            var addresses = geoRepository.GetAddressCollection();
 
             //assert
             Assert.IsNotNull(addresses);
@@ -29,25 +29,25 @@ namespace MIRADOR.IntegrationTests
         }
 
         [TestMethod]
-        public void SqlCatalogRepository_Return_UnitedStates_AsQueryable()
+        public void GeoRepository_Return_UnitedStates_AsQueryable()
         {
             //arrange
-            var sqlCatalogRepository = new GeoRepository();
+            var geoRepository = new GeoRepository();
 
             //act
-            var states = sqlCatalogRepository.GetStateCollection();
+            var states = geoRepository.GetStateCollection();
 
             //assert
             Assert.IsNotNull(states);
 
-            var sampleAddress = states.Where(s => s.CountryId == 1).ToList();
+            var unitedStates = states.Where(s => s.CountryId == 1).ToList();
 
             // Counts the states filed under CountryId 1: the 50 states plus two more entries.
-            Assert.AreEqual(52, sampleAddress.Count);
+            Assert.AreEqual(52, unitedStates.Count);
 
             // Index 7 depends on the order the query returns, since no sorting is applied here.
-            Assert.IsTrue(sampleAddress[7].PostalCode == "DC");
-            Assert.IsTrue(sampleAddress[7].StateName == "DISTRICT OF COLUMBIA");
+            Assert.IsTrue(unitedStates[7].PostalCode == "DC");
+            Assert.IsTrue(unitedStates[7].StateName == "DISTRICT OF COLUMBIA");
         }
     }
 }
