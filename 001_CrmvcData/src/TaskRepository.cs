@@ -66,14 +66,14 @@ namespace Crmvc.Data
         {
             try
             {
-                var assRip = new AssignmentRepository();
+                var assignmentRepository = new AssignmentRepository();
                 // The query is deferred and runs against this instance's context, with each
                 // task's assignments filtered by its Id.
                 var query = from entity in _ctx.Tasks
                             select new
                             {
                                 entity,
-                                asses = assRip.GetAssignmentCollection().WithTask(entity.Id),
+                                assignments = assignmentRepository.GetAssignmentCollection().WithTask(entity.Id),
                             };
                 return from temp in query
                             select new Task
@@ -91,7 +91,7 @@ namespace Crmvc.Data
                                Subject = temp.entity.Subject.Code,
                                Sequence = temp.entity.Sequence,
                                Year = temp.entity.Year,
-                               Assignments = new LazyList<Assignment>(temp.asses),
+                               Assignments = new LazyList<Assignment>(temp.assignments),
                                ModifiedDate = temp.entity.ModifiedDate,
                                ModifiedBy = temp.entity.ModifiedBy,
                            };
