@@ -22,10 +22,10 @@ namespace Crmvc.Data
             if (model == null) return;
             using (var ctx = new DataContext())
             {
-                var results = ctx.Assignments.Where(o => o.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Assignment();
-                if (results.Id != 0)
+                var record = ctx.Assignments.Where(o => o.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Assignment();
+                if (record.Id != 0)
                 {
-                    ctx.Assignments.DeleteOnSubmit(results);
+                    ctx.Assignments.DeleteOnSubmit(record);
                     ctx.SubmitChanges();
                 }
             }

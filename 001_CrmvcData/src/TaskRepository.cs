@@ -30,10 +30,10 @@ namespace Crmvc.Data
                 {
                     // A missing row yields a placeholder with Id 0, so the delete below is skipped
                     // without error.
-                    var results = ctx.Tasks.Where(o => o.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Task();
-                    if (results.Id != 0)
+                    var record = ctx.Tasks.Where(o => o.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Task();
+                    if (record.Id != 0)
                     {
-                        ctx.Tasks.DeleteOnSubmit(results);
+                        ctx.Tasks.DeleteOnSubmit(record);
                         ctx.SubmitChanges();
                     }
                 }
