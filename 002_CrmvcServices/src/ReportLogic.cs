@@ -514,26 +514,26 @@ namespace Crmvc.Services
                     if (tsk.Assignments.Count > 0)
                     {
                         // ToList takes a copy of the task's assignments before looping over them.
-                        foreach (Assignment ass in tsk.Assignments.ToList())
+                        foreach (Assignment assignment in tsk.Assignments.ToList())
                         {
                             // A linear scan of the filtered assignments is done for each
                             // assignment, so the cost grows with both counts.
-                            if (assignments.Where((z) => z.Id == ass.Id).Count() > 0)
+                            if (assignments.Where((z) => z.Id == assignment.Id).Count() > 0)
                             {
                                 DataRow row = TaskRow(table.NewRow(), tsk);
                                 // TaskId comes from the assignment, while Id comes from the task
                                 // that TaskRow fills in.
-                                row["TaskId"] = ass.TaskId;
+                                row["TaskId"] = assignment.TaskId;
                                 // A null or empty text is stored as an empty string, so these
                                 // columns are never DBNull on assignment rows.
-                                row["AssignedTo"] = string.IsNullOrEmpty(ass.AssignedTo) ? string.Empty : ass.AssignedTo;
-                                row["SentTo"] = string.IsNullOrEmpty(ass.SentTo) ? string.Empty : ass.SentTo;
-                                row["Reason"] = string.IsNullOrEmpty(ass.Reason) ? string.Empty : ass.Reason;
+                                row["AssignedTo"] = string.IsNullOrEmpty(assignment.AssignedTo) ? string.Empty : assignment.AssignedTo;
+                                row["SentTo"] = string.IsNullOrEmpty(assignment.SentTo) ? string.Empty : assignment.SentTo;
+                                row["Reason"] = string.IsNullOrEmpty(assignment.Reason) ? string.Empty : assignment.Reason;
                                 // A missing date becomes an empty string rather than DBNull.
-                                row["DateDue"] = ass.DateDue.HasValue ? ass.DateDue.Value.ToShortDateString() : string.Empty;
-                                row["DateSent"] = ass.DateSent.HasValue ? ass.DateSent.Value.ToShortDateString() : string.Empty;
-                                row["DateReturned"] = ass.DateReturned.HasValue ? ass.DateReturned.Value.ToShortDateString() : string.Empty;
-                                row["DateCompleted"] = ass.DateCompleted.HasValue ? ass.DateCompleted.Value.ToShortDateString() : string.Empty;
+                                row["DateDue"] = assignment.DateDue.HasValue ? assignment.DateDue.Value.ToShortDateString() : string.Empty;
+                                row["DateSent"] = assignment.DateSent.HasValue ? assignment.DateSent.Value.ToShortDateString() : string.Empty;
+                                row["DateReturned"] = assignment.DateReturned.HasValue ? assignment.DateReturned.Value.ToShortDateString() : string.Empty;
+                                row["DateCompleted"] = assignment.DateCompleted.HasValue ? assignment.DateCompleted.Value.ToShortDateString() : string.Empty;
 
                                 table.Rows.Add(row);
                             }
