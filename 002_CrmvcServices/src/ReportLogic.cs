@@ -226,11 +226,11 @@ namespace Crmvc.Services
                     // Ids are comma-separated. int.TryParse allows surrounding whitespace and
                     // rejects anything else, so "3, 7,,x" yields tasks 3 and 7. A repeated id is
                     // added once per occurrence.
-                    foreach (string tst in taskIds.Split(','))
+                    foreach (string idText in taskIds.Split(','))
                     {
                         int taskId;
 
-                        if (int.TryParse(tst, out taskId))
+                        if (int.TryParse(idText, out taskId))
                         {
                             tasks.Add(service.GetTask(taskId));
                         }
@@ -416,7 +416,7 @@ namespace Crmvc.Services
                 taskIds = taskIds.Substring(0, taskIds.Length - 1);
             }
 
-            int i;
+            int taskId;
 
             // Reached only when no ids were given and no tasks were found.
             if (string.IsNullOrEmpty(taskIds))
@@ -435,13 +435,13 @@ namespace Crmvc.Services
             else
             {
                 // One assignment query runs per id. AddRange enumerates each query as it goes.
-                foreach (string tst in taskIds.Split(','))
+                foreach (string idText in taskIds.Split(','))
                 {
-                    if (int.TryParse(tst, out i))
+                    if (int.TryParse(idText, out taskId))
                     {
                         assignments.AddRange(
                             service.GetAssignmentCollection()
-                                   .WithTask(i)
+                                   .WithTask(taskId)
                                    .ContainsAssignedTo(assignedTo)
                                    .ContainsSentTo(sentTo)
                                    .WithDateDueBetween(dateDueStart, dateDueEnd)
