@@ -8,7 +8,7 @@ namespace Crmvc.Services
     public class AssignmentService : IAssignmentService
     {
         private IAssignmentRepository _repository;
-        private IValidationRules _valDictionary;
+        private IValidationRules _validationRules;
         public AssignmentService(IAssignmentRepository repository)
         {
             _repository = repository;
@@ -21,14 +21,14 @@ namespace Crmvc.Services
         /// <summary>
         /// Without a repository, a new AssignmentRepository is used.
         /// </summary>
-        public AssignmentService(IValidationRules daRules):this(daRules, new AssignmentRepository())
+        public AssignmentService(IValidationRules validationRules):this(validationRules, new AssignmentRepository())
         {
 
         }
 
-        public AssignmentService(IValidationRules daRules, IAssignmentRepository repository)
+        public AssignmentService(IValidationRules validationRules, IAssignmentRepository repository)
         {
-            _valDictionary = daRules;
+            _validationRules = validationRules;
             _repository = repository;
         }
 

@@ -8,7 +8,7 @@ namespace Crmvc.Services
     public class SubjectService : ISubjectService
     {
         private ISubjectRepository _repository;
-        private IValidationRules _valDictionary;
+        private IValidationRules _validationRules;
         public SubjectService(ISubjectRepository repository)
         {
             _repository = repository;
@@ -18,14 +18,14 @@ namespace Crmvc.Services
                 throw new InvalidOperationException("Repository cannot be null");
         }
         
-        public SubjectService(IValidationRules daRules):this(daRules, new SubjectRepository())
+        public SubjectService(IValidationRules validationRules):this(validationRules, new SubjectRepository())
         {
 
         }
 
-        public SubjectService(IValidationRules daRules, ISubjectRepository repository)
+        public SubjectService(IValidationRules validationRules, ISubjectRepository repository)
         {
-            _valDictionary = daRules;
+            _validationRules = validationRules;
             _repository = repository;
         }
 

@@ -8,7 +8,7 @@ namespace Crmvc.Services
     public class TaskService : ITaskService
     {
         private ITaskRepository _repository;
-        private IValidationRules _valDictionary;
+        private IValidationRules _validationRules;
         /// <summary>
         /// The parameterless constructor defaults to a new TaskRepository.
         /// </summary>
@@ -26,14 +26,14 @@ namespace Crmvc.Services
                 throw new InvalidOperationException("Repository cannot be null");
         }
 
-        public TaskService(IValidationRules daRules):this(daRules, new TaskRepository())
+        public TaskService(IValidationRules validationRules):this(validationRules, new TaskRepository())
         {
 
         }
 
-        public TaskService(IValidationRules daRules, ITaskRepository repository)
+        public TaskService(IValidationRules validationRules, ITaskRepository repository)
         {
-            _valDictionary = daRules;
+            _validationRules = validationRules;
             _repository = repository;
         }
 

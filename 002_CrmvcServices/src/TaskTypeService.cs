@@ -7,7 +7,7 @@ namespace Crmvc.Services
     public class TaskTypeService : ITaskTypeService
     {
         private ITaskTypeRepository _repository;
-        private IValidationRules _valDictionary;
+        private IValidationRules _validationRules;
         public TaskTypeService(ITaskTypeRepository repository)
         {
             _repository = repository;
@@ -16,14 +16,14 @@ namespace Crmvc.Services
                 throw new InvalidOperationException("Repository cannot be null");
         }
 
-        public TaskTypeService(IValidationRules daRules):this(daRules, new TaskTypeRepository())
+        public TaskTypeService(IValidationRules validationRules):this(validationRules, new TaskTypeRepository())
         {
 
         }
 
-        public TaskTypeService(IValidationRules daRules, ITaskTypeRepository repository)
+        public TaskTypeService(IValidationRules validationRules, ITaskTypeRepository repository)
         {
-            _valDictionary = daRules;
+            _validationRules = validationRules;
             _repository = repository;
         }
 
