@@ -57,8 +57,7 @@ namespace Crmvc.Services
         {
             // SingleOrDefault yields null when no assignment has this id and throws
             // InvalidOperationException if several do.
-            var contact = _repository.GetAssignmentCollection().WithId(id).SingleOrDefault();
-            return contact;
+            return _repository.GetAssignmentCollection().WithId(id).SingleOrDefault();
         }
 
 

@@ -54,8 +54,7 @@ namespace Crmvc.Services
         {
             // Null when no subject has this id; SingleOrDefault throws InvalidOperationException
             // if several do.
-            var contact = _repository.GetSubjectCollection().WithId(id).SingleOrDefault();
-            return contact;
+            return _repository.GetSubjectCollection().WithId(id).SingleOrDefault();
         }
 
 

@@ -62,8 +62,7 @@ namespace Crmvc.Services
         {
             // Null when no task has this id; SingleOrDefault throws InvalidOperationException if
             // several do.
-            var contact = _repository.GetTaskCollection().WithId(id).SingleOrDefault();
-            return contact;
+            return _repository.GetTaskCollection().WithId(id).SingleOrDefault();
         }
 
 
