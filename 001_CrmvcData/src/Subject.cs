@@ -16,13 +16,13 @@ namespace Crmvc.Data
         /// </summary>
         public List<RuleViolation> GetRuleViolations()
         {
-            var RuleViolations = new List<RuleViolation>();
-           if (string.IsNullOrEmpty(this.Code)) RuleViolations.Add(new RuleViolation("Code", this.Code, "Evaluation name is required"));
+            var ruleViolations = new List<RuleViolation>();
+           if (string.IsNullOrEmpty(this.Code)) ruleViolations.Add(new RuleViolation("Code", this.Code, "Evaluation name is required"));
            // Length is measured after trimming, so surrounding spaces don't count toward the 50.
            // Null is skipped here because the check above already reports it.
-           if (this.Code != null && this.Code.Trim().Length > 50) RuleViolations.Add(new RuleViolation("Code", this.Code, "Code may not exceed 50 characters"));
-          if (String.IsNullOrEmpty(this.ModifiedBy)) RuleViolations.Add(new RuleViolation("ModifiedBy", this.ModifiedBy, "Modified By is required. This is a code level bug - not a user level bug" ));
-            return RuleViolations;
+           if (this.Code != null && this.Code.Trim().Length > 50) ruleViolations.Add(new RuleViolation("Code", this.Code, "Code may not exceed 50 characters"));
+          if (String.IsNullOrEmpty(this.ModifiedBy)) ruleViolations.Add(new RuleViolation("ModifiedBy", this.ModifiedBy, "Modified By is required. This is a code level bug - not a user level bug" ));
+            return ruleViolations;
         }
         #endregion
 
