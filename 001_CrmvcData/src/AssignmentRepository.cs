@@ -61,19 +61,19 @@ namespace Crmvc.Data
                    };
         }
         #endregion
-        private static Crmvc.Data.SqlRepository.Assignment Sync(Crmvc.Data.SqlRepository.Assignment repository, Assignment model)
+        private static Crmvc.Data.SqlRepository.Assignment Sync(Crmvc.Data.SqlRepository.Assignment record, Assignment model)
         {
-            repository.TaskId = model.TaskId;
-            repository.AssignedTo = model.AssignedTo;
-            repository.DateDue = model.DateDue;
-            repository.DateSent = model.DateSent;
-            repository.DateReturned = model.DateReturned;
-            repository.DateCompleted = model.DateCompleted;
-            repository.SentTo = model.SentTo;
-            repository.Reason = model.Reason;
-            repository.ModifiedDate = DateTime.Now;
-            repository.ModifiedBy = model.ModifiedBy;
-            return repository;
+            record.TaskId = model.TaskId;
+            record.AssignedTo = model.AssignedTo;
+            record.DateDue = model.DateDue;
+            record.DateSent = model.DateSent;
+            record.DateReturned = model.DateReturned;
+            record.DateCompleted = model.DateCompleted;
+            record.SentTo = model.SentTo;
+            record.Reason = model.Reason;
+            record.ModifiedDate = DateTime.Now;
+            record.ModifiedBy = model.ModifiedBy;
+            return record;
         }
     }
 }

@@ -145,19 +145,19 @@ namespace Crmvc.Data
         #region Helpers
 
         /// <summary>
-        /// Syncs the specified repository.
+        /// Syncs the specified record.
         /// </summary>
-        /// <param name="repository">The repository.</param>
+        /// <param name="record">The record.</param>
         /// <param name="model">The model.</param>
         /// <returns></returns>
-        private static Crmvc.Data.SqlRepository.Subject Sync(Crmvc.Data.SqlRepository.Subject repository, Subject model)
+        private static Crmvc.Data.SqlRepository.Subject Sync(Crmvc.Data.SqlRepository.Subject record, Subject model)
         {
-            repository.Code = model.Code;
-            repository.ModifiedBy = model.ModifiedBy;
+            record.Code = model.Code;
+            record.ModifiedBy = model.ModifiedBy;
             // The caller's ModifiedDate is ignored. Every save stamps the server's local time.
-            repository.ModifiedDate = DateTime.Now;
+            record.ModifiedDate = DateTime.Now;
 
-            return repository;
+            return record;
         }
 
         #endregion

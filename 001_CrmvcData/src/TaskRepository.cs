@@ -99,31 +99,31 @@ namespace Crmvc.Data
             catch (Exception e) { throw e; }
         }
         #endregion
-        private static Crmvc.Data.SqlRepository.Task Sync(DataContext ctx, Crmvc.Data.SqlRepository.Task repository, Task model)
+        private static Crmvc.Data.SqlRepository.Task Sync(DataContext ctx, Crmvc.Data.SqlRepository.Task record, Task model)
         {
-            repository.Code = model.Code;
-            repository.CompletedDate = model.CompletedDate;
-            repository.Description = model.Description;
+            record.Code = model.Code;
+            record.CompletedDate = model.CompletedDate;
+            record.Description = model.Description;
             // Year is 0 only on a record not yet stored, so existing tasks keep their year and
             // sequence on later saves.
-            if (repository.Year == 0)
+            if (record.Year == 0)
             {
-                repository.Year = DateTime.Now.Year;
+                record.Year = DateTime.Now.Year;
                 // The sequence follows the highest of the current year, through the saving
                 // context. With 5 the highest so far, the new task gets 6.
-                repository.Sequence = (ctx.Tasks
+                record.Sequence = (ctx.Tasks
                     .Where(t=> t.Year.Equals(DateTime.Now.Year))
                     .Max(t => (int?)t.Sequence) ?? 0)+1;
             }
             // The key stays the stored one. A record not found keeps Id 0 and is inserted.
-            repository.MaterialDate = model.MaterialDate;
-            repository.ReceivedDate = model.ReceivedDate;
-            repository.Sender = model.Sender;
-            repository.TaskTypeId = model.TaskTypeId;
-            repository.SubjectId = model.SubjectId;
-            repository.ModifiedDate = DateTime.Now;
-            repository.ModifiedBy = model.ModifiedBy;
-            return repository;
+            record.MaterialDate = model.MaterialDate;
+            record.ReceivedDate = model.ReceivedDate;
+            record.Sender = model.Sender;
+            record.TaskTypeId = model.TaskTypeId;
+            record.SubjectId = model.SubjectId;
+            record.ModifiedDate = DateTime.Now;
+            record.ModifiedBy = model.ModifiedBy;
+            return record;
         }
     }
 }

@@ -146,21 +146,21 @@ namespace Crmvc.Data
         #region Helpers
 
         /// <summary>
-        /// Syncs the specified repository.
+        /// Syncs the specified record.
         /// </summary>
-        /// <param name="repository">The repository.</param>
+        /// <param name="record">The record.</param>
         /// <param name="model">The model.</param>
         /// <returns></returns>
-        private static Crmvc.Data.SqlRepository.TaskType Sync(Crmvc.Data.SqlRepository.TaskType repository, TaskType model)
+        private static Crmvc.Data.SqlRepository.TaskType Sync(Crmvc.Data.SqlRepository.TaskType record, TaskType model)
         {
-            repository.Code = model.Code;
-            repository.ModifiedBy = model.ModifiedBy;
+            record.Code = model.Code;
+            record.ModifiedBy = model.ModifiedBy;
             // The caller's ModifiedDate is ignored. The server's local clock is stamped on every
             // save.
-            repository.ModifiedDate = DateTime.Now;
-            repository.ResponseTime = model.ResponseTime;
+            record.ModifiedDate = DateTime.Now;
+            record.ResponseTime = model.ResponseTime;
             
-            return repository;
+            return record;
         }
 
         #endregion
