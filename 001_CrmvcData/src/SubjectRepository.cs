@@ -121,7 +121,7 @@ namespace Crmvc.Data
         }
 
         /// <summary>
-        /// Getsthe subject collection.
+        /// Gets the subject collection.
         /// </summary>
         /// <returns></returns>
         public IQueryable<Subject> GetSubjectCollection()

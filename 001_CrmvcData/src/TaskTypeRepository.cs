@@ -122,7 +122,7 @@ namespace Crmvc.Data
         }
 
         /// <summary>
-        /// Getsthe TaskType collection.
+        /// Gets the TaskType collection.
         /// </summary>
         /// <returns></returns>
         public IQueryable<TaskType> GetTaskTypeCollection()
