@@ -30,10 +30,10 @@ namespace Crmvc.Data
                 {
                     // A missing row yields a placeholder with Id 0, so the delete below is skipped
                     // without error.
-                    var results = ctx.Tasks.Where(o => o.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Task();
-                    if (results.Id != 0)
+                    var record = ctx.Tasks.Where(o => o.Id == model.Id).SingleOrDefault() ?? new Crmvc.Data.SqlRepository.Task();
+                    if (record.Id != 0)
                     {
-                        ctx.Tasks.DeleteOnSubmit(results);
+                        ctx.Tasks.DeleteOnSubmit(record);
                         ctx.SubmitChanges();
                     }
                 }
@@ -66,14 +66,14 @@ namespace Crmvc.Data
         {
             try
             {
-                var assRip = new AssignmentRepository();
+                var assignmentRepository = new AssignmentRepository();
                 // The query is deferred and runs against this instance's context, with each
                 // task's assignments filtered by its Id.
                 var query = from entity in _ctx.Tasks
                             select new
                             {
                                 entity,
-                                asses = assRip.GetAssignmentCollection().WithTask(entity.Id),
+                                assignments = assignmentRepository.GetAssignmentCollection().WithTask(entity.Id),
                             };
                 return from temp in query
                             select new Task
@@ -91,7 +91,7 @@ namespace Crmvc.Data
                                Subject = temp.entity.Subject.Code,
                                Sequence = temp.entity.Sequence,
                                Year = temp.entity.Year,
-                               Assignments = new LazyList<Assignment>(temp.asses),
+                               Assignments = new LazyList<Assignment>(temp.assignments),
                                ModifiedDate = temp.entity.ModifiedDate,
                                ModifiedBy = temp.entity.ModifiedBy,
                            };
@@ -99,31 +99,31 @@ namespace Crmvc.Data
             catch (Exception e) { throw e; }
         }
         #endregion
-        private static Crmvc.Data.SqlRepository.Task Sync(DataContext ctx, Crmvc.Data.SqlRepository.Task repository, Task model)
+        private static Crmvc.Data.SqlRepository.Task Sync(DataContext ctx, Crmvc.Data.SqlRepository.Task record, Task model)
         {
-            repository.Code = model.Code;
-            repository.CompletedDate = model.CompletedDate;
-            repository.Description = model.Description;
+            record.Code = model.Code;
+            record.CompletedDate = model.CompletedDate;
+            record.Description = model.Description;
             // Year is 0 only on a record not yet stored, so existing tasks keep their year and
             // sequence on later saves.
-            if (repository.Year == 0)
+            if (record.Year == 0)
             {
-                repository.Year = DateTime.Now.Year;
+                record.Year = DateTime.Now.Year;
                 // The sequence follows the highest of the current year, through the saving
                 // context. With 5 the highest so far, the new task gets 6.
-                repository.Sequence = (ctx.Tasks
+                record.Sequence = (ctx.Tasks
                     .Where(t=> t.Year.Equals(DateTime.Now.Year))
                     .Max(t => (int?)t.Sequence) ?? 0)+1;
             }
             // The key stays the stored one. A record not found keeps Id 0 and is inserted.
-            repository.MaterialDate = model.MaterialDate;
-            repository.ReceivedDate = model.ReceivedDate;
-            repository.Sender = model.Sender;
-            repository.TaskTypeId = model.TaskTypeId;
-            repository.SubjectId = model.SubjectId;
-            repository.ModifiedDate = DateTime.Now;
-            repository.ModifiedBy = model.ModifiedBy;
-            return repository;
+            record.MaterialDate = model.MaterialDate;
+            record.ReceivedDate = model.ReceivedDate;
+            record.Sender = model.Sender;
+            record.TaskTypeId = model.TaskTypeId;
+            record.SubjectId = model.SubjectId;
+            record.ModifiedDate = DateTime.Now;
+            record.ModifiedBy = model.ModifiedBy;
+            return record;
         }
     }
 }

@@ -226,11 +226,11 @@ namespace Crmvc.Services
                     // Ids are comma-separated. int.TryParse allows surrounding whitespace and
                     // rejects anything else, so "3, 7,,x" yields tasks 3 and 7. A repeated id is
                     // added once per occurrence.
-                    foreach (string tst in taskIds.Split(','))
+                    foreach (string idText in taskIds.Split(','))
                     {
                         int taskId;
 
-                        if (int.TryParse(tst, out taskId))
+                        if (int.TryParse(idText, out taskId))
                         {
                             tasks.Add(service.GetTask(taskId));
                         }
@@ -416,7 +416,7 @@ namespace Crmvc.Services
                 taskIds = taskIds.Substring(0, taskIds.Length - 1);
             }
 
-            int i;
+            int taskId;
 
             // Reached only when no ids were given and no tasks were found.
             if (string.IsNullOrEmpty(taskIds))
@@ -435,13 +435,13 @@ namespace Crmvc.Services
             else
             {
                 // One assignment query runs per id. AddRange enumerates each query as it goes.
-                foreach (string tst in taskIds.Split(','))
+                foreach (string idText in taskIds.Split(','))
                 {
-                    if (int.TryParse(tst, out i))
+                    if (int.TryParse(idText, out taskId))
                     {
                         assignments.AddRange(
                             service.GetAssignmentCollection()
-                                   .WithTask(i)
+                                   .WithTask(taskId)
                                    .ContainsAssignedTo(assignedTo)
                                    .ContainsSentTo(sentTo)
                                    .WithDateDueBetween(dateDueStart, dateDueEnd)
@@ -514,26 +514,26 @@ namespace Crmvc.Services
                     if (tsk.Assignments.Count > 0)
                     {
                         // ToList takes a copy of the task's assignments before looping over them.
-                        foreach (Assignment ass in tsk.Assignments.ToList())
+                        foreach (Assignment assignment in tsk.Assignments.ToList())
                         {
                             // A linear scan of the filtered assignments is done for each
                             // assignment, so the cost grows with both counts.
-                            if (assignments.Where((z) => z.Id == ass.Id).Count() > 0)
+                            if (assignments.Where((z) => z.Id == assignment.Id).Count() > 0)
                             {
                                 DataRow row = TaskRow(table.NewRow(), tsk);
                                 // TaskId comes from the assignment, while Id comes from the task
                                 // that TaskRow fills in.
-                                row["TaskId"] = ass.TaskId;
+                                row["TaskId"] = assignment.TaskId;
                                 // A null or empty text is stored as an empty string, so these
                                 // columns are never DBNull on assignment rows.
-                                row["AssignedTo"] = string.IsNullOrEmpty(ass.AssignedTo) ? string.Empty : ass.AssignedTo;
-                                row["SentTo"] = string.IsNullOrEmpty(ass.SentTo) ? string.Empty : ass.SentTo;
-                                row["Reason"] = string.IsNullOrEmpty(ass.Reason) ? string.Empty : ass.Reason;
+                                row["AssignedTo"] = string.IsNullOrEmpty(assignment.AssignedTo) ? string.Empty : assignment.AssignedTo;
+                                row["SentTo"] = string.IsNullOrEmpty(assignment.SentTo) ? string.Empty : assignment.SentTo;
+                                row["Reason"] = string.IsNullOrEmpty(assignment.Reason) ? string.Empty : assignment.Reason;
                                 // A missing date becomes an empty string rather than DBNull.
-                                row["DateDue"] = ass.DateDue.HasValue ? ass.DateDue.Value.ToShortDateString() : string.Empty;
-                                row["DateSent"] = ass.DateSent.HasValue ? ass.DateSent.Value.ToShortDateString() : string.Empty;
-                                row["DateReturned"] = ass.DateReturned.HasValue ? ass.DateReturned.Value.ToShortDateString() : string.Empty;
-                                row["DateCompleted"] = ass.DateCompleted.HasValue ? ass.DateCompleted.Value.ToShortDateString() : string.Empty;
+                                row["DateDue"] = assignment.DateDue.HasValue ? assignment.DateDue.Value.ToShortDateString() : string.Empty;
+                                row["DateSent"] = assignment.DateSent.HasValue ? assignment.DateSent.Value.ToShortDateString() : string.Empty;
+                                row["DateReturned"] = assignment.DateReturned.HasValue ? assignment.DateReturned.Value.ToShortDateString() : string.Empty;
+                                row["DateCompleted"] = assignment.DateCompleted.HasValue ? assignment.DateCompleted.Value.ToShortDateString() : string.Empty;
 
                                 table.Rows.Add(row);
                             }
