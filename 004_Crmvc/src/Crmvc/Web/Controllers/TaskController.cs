@@ -24,8 +24,7 @@ namespace Crmvc.Web.Controllers
             InitSvc();
         }
         /// <summary>
-        /// Also used with a supplied service. InitSvc casts that service to IRepository to reach
-        /// its data context, so it must implement that interface.
+        /// Also used with a supplied service, whose data context the assignments share.
         /// </summary>
         public TaskController(ITaskService svc)
         {
@@ -38,7 +37,7 @@ namespace Crmvc.Web.Controllers
             _SubjectSvc = new SubjectService(new ModelStateWrapper(this.ModelState));
             // The assignment repository shares the task service's data context, so tasks and
             // assignments are read and saved through one context.
-            IAssignmentRepository repository = new AssignmentRepository(((IRepository)this._taskSvc).GetDataContext());
+            IAssignmentRepository repository = new AssignmentRepository(this._taskSvc.GetDataContext());
             this._assignSvc = new AssignmentService(repository);
 
         }
