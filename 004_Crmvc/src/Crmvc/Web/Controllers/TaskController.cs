@@ -232,10 +232,8 @@ namespace Crmvc.Web.Controllers
         public ActionResult Create(FormCollection forms)
         {
             string path = "Edit/";
-            Task thisTask = new Task();
-            Assignment thisAssign = new Assignment();
-            thisTask = ConvertFormToTask(forms);
-            thisAssign = ConvertFormToAssignment(forms);
+            Task thisTask = ConvertFormToTask(forms);
+            Assignment thisAssign = ConvertFormToAssignment(forms);
             LazyList<Assignment> alist;
             try
             {
@@ -345,7 +343,6 @@ namespace Crmvc.Web.Controllers
         private Task ConvertFormToTask(FormCollection forms)
         {
             Task model = new Task();
-            List<Task> badmodel = new List<Task>();
             model.Code = forms.GetValue("Code").AttemptedValue;
             model.Description = forms.GetValue("Description").AttemptedValue;
             model.Sender = forms.GetValue("Sender").AttemptedValue;
@@ -404,7 +401,6 @@ namespace Crmvc.Web.Controllers
         {
             Assignment model = new Assignment();
             bool found = false;
-            List<Assignment> badmodel = new List<Assignment>();
             if (!String.IsNullOrEmpty(forms.GetValue("AssignedTo").AttemptedValue))
             {
                 model.AssignedTo = forms.GetValue("AssignedTo").AttemptedValue;
