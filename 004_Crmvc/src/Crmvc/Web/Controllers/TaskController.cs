@@ -712,25 +712,25 @@ namespace Crmvc.Web.Controllers
             IQueryable<Assignment> aquery = _assignSvc.GetAssignmentCollection();
             // Records whether any assignment criterion was given, so tasks are restricted by
             // assignments only when the user asked for it.
-            bool doit = false;
+            bool byAssignment = false;
             if (!String.IsNullOrEmpty(assigns.First().AssignedTo))
             {
-                doit = true;
+                byAssignment = true;
                 aquery = aquery.ContainsAssignedTo(assigns.First().AssignedTo);
             }
             if (!String.IsNullOrEmpty(assigns.First().SentTo))
             {
-                doit = true;
+                byAssignment = true;
                 aquery = aquery.ContainsSentTo(assigns.First().SentTo);
             }
             if (!String.IsNullOrEmpty(assigns.First().Reason))
             {
-                doit = true;
+                byAssignment = true;
                 aquery = aquery.ContainsReason(assigns.First().Reason);
             }
             if (assigns.First().DateCompleted > DateTime.MinValue)
             {
-                doit = true;
+                byAssignment = true;
                 // The "to" value is pushed to 23:59 of that day so the whole end day is included.
                 // For example, 3/15/2009 00:00 becomes 3/15/2009 23:59. An absent "to" date stays
                 // DateTime.MinValue and is passed on unchanged.
@@ -740,26 +740,26 @@ namespace Crmvc.Web.Controllers
             }
             if (assigns.First().DateDue != null)
             {
-                doit = true;
+                byAssignment = true;
                 stop = assigns[1].DateDue.GetValueOrDefault();
                 if (stop != DateTime.MinValue) { stop = stop.AddHours(23).AddMinutes(59); }
                 aquery = aquery.WithDateDueBetween((DateTime)assigns.First().DateDue, stop);
             }
             if (assigns.First().DateReturned > DateTime.MinValue)
             {
-                doit = true;
+                byAssignment = true;
                 stop = assigns[1].DateReturned.GetValueOrDefault();
                 if (stop != DateTime.MinValue) { stop = stop.AddHours(23).AddMinutes(59); }
                 aquery = aquery.WithDateReturnedBetween((DateTime)assigns.First().DateReturned, stop);
             }
             if (assigns.First().DateSent != null)
             {
-                doit = true;
+                byAssignment = true;
                 stop = assigns[1].DateSent.GetValueOrDefault();
                 if (stop != DateTime.MinValue) { stop = stop.AddHours(23).AddMinutes(59); }
                 aquery = aquery.WithDateSentBetween((DateTime)assigns.First().DateSent, stop);
             }
-            if (doit)
+            if (byAssignment)
             {
                 // Returning null when no assignment matches stops the task query before any task
                 // filter is applied.
