@@ -136,8 +136,7 @@ namespace Crmvc.Web.Controllers
         } 
         private void UpdateModelStateWithViolations(IRuleEntity model, ModelStateDictionary modelState)
         {
-            var validate = model as IRuleEntity;
-            var ruleViolations = validate.GetRuleViolations();
+            var ruleViolations = model.GetRuleViolations();
             foreach (var ruleViolation in ruleViolations)
             {
                 // Keying by property name lets the view show each message beside its field.
