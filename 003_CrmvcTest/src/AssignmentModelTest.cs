@@ -21,8 +21,8 @@ namespace Crmvc.Test {
 		{
             // A new repository and service are built before every test, so changes one test makes
             // to the fetched assignment do not carry over into the next test.
-            IAssignmentRepository taskTestRep = new AssignmentTestRepository();
-			_AssignmentSvc = new AssignmentService(taskTestRep);
+            IAssignmentRepository assignmentTestRep = new AssignmentTestRepository();
+			_AssignmentSvc = new AssignmentService(assignmentTestRep);
 			// Assumes the test repository holds an assignment with id 1. Most tests below fetch it
 			// again before changing it.
 			validAssignment = _AssignmentSvc.GetAssignment(1);
