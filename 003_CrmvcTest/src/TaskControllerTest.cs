@@ -60,7 +60,6 @@ namespace Crmvc.Test {
 			// from the posted values, and its three assignment fields left empty.
 			NameValueCollection contents = new NameValueCollection(11);
 			TaskController _controller = FakeHttpContext.Serve(new TaskController(), "tester");
-			Dictionary<string, string> resultStrings = new Dictionary<string, string>();
 
 			contents.Add("Code", validTask.Code);
 			contents.Add("Sender", validTask.Sender);
