@@ -795,13 +795,12 @@ namespace Crmvc.Test
         {
             // Arrange
             bool result = false;
-            // Next year is the nearest value that breaks the rule. The variable holds a year
-            // despite its name.
-            int testMonth = DateTime.Now.AddYears(1).Year;
+            // Next year is the nearest value that breaks the rule.
+            int testYear = DateTime.Now.AddYears(1).Year;
             try
             {
                 // Act
-                validTask.Year = testMonth;
+                validTask.Year = testYear;
                 validTask.OnValidate();
             }
             catch (RuleViolationException ex)
