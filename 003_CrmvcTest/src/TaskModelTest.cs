@@ -373,7 +373,7 @@ namespace Crmvc.Test
                 logNumberSplit = t.LogNumber.Split('-');
                 
                 // Assert
-                Assert.AreEqual<int>(t.Year, int.Parse(logNumberSplit[0].ToString()));
+                Assert.AreEqual<int>(t.Year, int.Parse(logNumberSplit[0]));
             }
         }
 
@@ -394,7 +394,7 @@ namespace Crmvc.Test
                 logNumberSplit = t.LogNumber.Split('-');
 
                 // Assert
-                Assert.AreEqual<int>(t.Sequence, int.Parse(logNumberSplit[1].ToString()));
+                Assert.AreEqual<int>(t.Sequence, int.Parse(logNumberSplit[1]));
             }
         }
 
