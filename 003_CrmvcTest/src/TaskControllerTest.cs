@@ -93,12 +93,12 @@ namespace Crmvc.Test {
 		public IQueryable<Task> GetTaskCollection()
 		{
 			// Builds 100 tasks with ids 1 to 100. For i = 3 this gives Code "Task3", Sender
-			// "Sender 9", Sequence 1003, MaterialDate three months back and, with tty at 1,
+			// "Sender 9", Sequence 1003, MaterialDate three months back and, with typeId at 1,
 			// ReceivedDate six months back and Year 1994.
 			IList<Task> newtl = new List<Task>();
 
-			int se = 1;
-			int tty = 1;
+			int subjectId = 1;
+			int typeId = 1;
 			for (int i = 1; i <= 100; i++)
 			{
 				Task tsk = new Task();
@@ -108,16 +108,16 @@ namespace Crmvc.Test {
 				tsk.Description = "this is the description of " + i;
 				tsk.Id = i;
 				tsk.MaterialDate = DateTime.Now.AddMonths(-i);
-				tsk.ReceivedDate = DateTime.Now.AddMonths(-i * tty * 2);
+				tsk.ReceivedDate = DateTime.Now.AddMonths(-i * typeId * 2);
 				tsk.Sender = "Sender " + (i * i);
 				tsk.Sequence = 1000 + i;
-				// tty is capped so TaskTypeId stays within 1 to 4, and se is capped so SubjectId
-				// stays within 1 to 25.
-				if (tty > 4) tty = 1;
-				tsk.TaskTypeId = tty;
-				if (se > 25) se = 1;
-				tsk.SubjectId = se;
-				tsk.Year = 1990 + i + tty;
+				// typeId is capped so TaskTypeId stays within 1 to 4, and subjectId is capped so
+				// SubjectId stays within 1 to 25.
+				if (typeId > 4) typeId = 1;
+				tsk.TaskTypeId = typeId;
+				if (subjectId > 25) subjectId = 1;
+				tsk.SubjectId = subjectId;
+				tsk.Year = 1990 + i + typeId;
 
 				newtl.Add(tsk);
 			}
