@@ -24,8 +24,7 @@ namespace Crmvc.Web.Controllers
             InitSvc();
         }
         /// <summary>
-        /// Also used with a supplied service. InitSvc casts that service to IRepository to reach
-        /// its data context, so it must implement that interface.
+        /// Also used with a supplied service, whose data context the assignments share.
         /// </summary>
         public TaskController(ITaskService svc)
         {
@@ -38,7 +37,7 @@ namespace Crmvc.Web.Controllers
             _SubjectSvc = new SubjectService(new ModelStateWrapper(this.ModelState));
             // The assignment repository shares the task service's data context, so tasks and
             // assignments are read and saved through one context.
-            IAssignmentRepository repository = new AssignmentRepository(((IRepository)this._taskSvc).GetDataContext());
+            IAssignmentRepository repository = new AssignmentRepository(this._taskSvc.GetDataContext());
             this._assignSvc = new AssignmentService(repository);
 
         }
@@ -233,10 +232,8 @@ namespace Crmvc.Web.Controllers
         public ActionResult Create(FormCollection forms)
         {
             string path = "Edit/";
-            Task thisTask = new Task();
-            Assignment thisAssign = new Assignment();
-            thisTask = ConvertFormToTask(forms);
-            thisAssign = ConvertFormToAssignment(forms);
+            Task thisTask = ConvertFormToTask(forms);
+            Assignment thisAssign = ConvertFormToAssignment(forms);
             LazyList<Assignment> alist;
             try
             {
@@ -346,7 +343,6 @@ namespace Crmvc.Web.Controllers
         private Task ConvertFormToTask(FormCollection forms)
         {
             Task model = new Task();
-            List<Task> badmodel = new List<Task>();
             model.Code = forms.GetValue("Code").AttemptedValue;
             model.Description = forms.GetValue("Description").AttemptedValue;
             model.Sender = forms.GetValue("Sender").AttemptedValue;
@@ -405,7 +401,6 @@ namespace Crmvc.Web.Controllers
         {
             Assignment model = new Assignment();
             bool found = false;
-            List<Assignment> badmodel = new List<Assignment>();
             if (!String.IsNullOrEmpty(forms.GetValue("AssignedTo").AttemptedValue))
             {
                 model.AssignedTo = forms.GetValue("AssignedTo").AttemptedValue;
@@ -717,25 +712,25 @@ namespace Crmvc.Web.Controllers
             IQueryable<Assignment> aquery = _assignSvc.GetAssignmentCollection();
             // Records whether any assignment criterion was given, so tasks are restricted by
             // assignments only when the user asked for it.
-            bool doit = false;
+            bool byAssignment = false;
             if (!String.IsNullOrEmpty(assigns.First().AssignedTo))
             {
-                doit = true;
+                byAssignment = true;
                 aquery = aquery.ContainsAssignedTo(assigns.First().AssignedTo);
             }
             if (!String.IsNullOrEmpty(assigns.First().SentTo))
             {
-                doit = true;
+                byAssignment = true;
                 aquery = aquery.ContainsSentTo(assigns.First().SentTo);
             }
             if (!String.IsNullOrEmpty(assigns.First().Reason))
             {
-                doit = true;
+                byAssignment = true;
                 aquery = aquery.ContainsReason(assigns.First().Reason);
             }
             if (assigns.First().DateCompleted > DateTime.MinValue)
             {
-                doit = true;
+                byAssignment = true;
                 // The "to" value is pushed to 23:59 of that day so the whole end day is included.
                 // For example, 3/15/2009 00:00 becomes 3/15/2009 23:59. An absent "to" date stays
                 // DateTime.MinValue and is passed on unchanged.
@@ -745,26 +740,26 @@ namespace Crmvc.Web.Controllers
             }
             if (assigns.First().DateDue != null)
             {
-                doit = true;
+                byAssignment = true;
                 stop = assigns[1].DateDue.GetValueOrDefault();
                 if (stop != DateTime.MinValue) { stop = stop.AddHours(23).AddMinutes(59); }
                 aquery = aquery.WithDateDueBetween((DateTime)assigns.First().DateDue, stop);
             }
             if (assigns.First().DateReturned > DateTime.MinValue)
             {
-                doit = true;
+                byAssignment = true;
                 stop = assigns[1].DateReturned.GetValueOrDefault();
                 if (stop != DateTime.MinValue) { stop = stop.AddHours(23).AddMinutes(59); }
                 aquery = aquery.WithDateReturnedBetween((DateTime)assigns.First().DateReturned, stop);
             }
             if (assigns.First().DateSent != null)
             {
-                doit = true;
+                byAssignment = true;
                 stop = assigns[1].DateSent.GetValueOrDefault();
                 if (stop != DateTime.MinValue) { stop = stop.AddHours(23).AddMinutes(59); }
                 aquery = aquery.WithDateSentBetween((DateTime)assigns.First().DateSent, stop);
             }
-            if (doit)
+            if (byAssignment)
             {
                 // Returning null when no assignment matches stops the task query before any task
                 // filter is applied.
