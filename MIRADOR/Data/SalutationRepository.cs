@@ -46,9 +46,7 @@ namespace MIRADOR.Data
                 where s.Code == code
                 select s;
 
-            Salutation model = qry.FirstOrDefault();
-
-            return model;
+            return qry.FirstOrDefault();
         }
 
         /// <summary>

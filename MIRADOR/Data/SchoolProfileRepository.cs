@@ -19,13 +19,12 @@ namespace MIRADOR.Data
             // The projection builds new objects inside the query, so the result is still a
             // deferred query against this instance's context: it runs only when enumerated, and filters
             // added later by callers are translated to SQL.
-            var collection = (from e in _ctx.SchoolLevels
-                              select new SchoolLevel
-                              {
-                                  Code = e.Code,
-                                  Id = e.Id
-                              }).AsQueryable<SchoolLevel>();
-            return collection;
+            return (from e in _ctx.SchoolLevels
+                    select new SchoolLevel
+                    {
+                        Code = e.Code,
+                        Id = e.Id
+                    }).AsQueryable<SchoolLevel>();
         }
         #endregion
 
@@ -33,19 +32,18 @@ namespace MIRADOR.Data
 
         public IQueryable<SchoolProcess> GetSchoolProcessCollection()
         {
-            var collection = (from process in _ctx.SchoolProcesses
-                              select new SchoolProcess
-                              {
-                                  GradeLevel = process.GradeLevel,
-                                  HoursInstructionYr = process.HoursInstructionYr,
-                                  Id = process.Id,
-                                  isInterdisciplinary = process.IsInterdisciplinary,
-                                  isTechSupported = process.IsTechSupported,
-                                  SchoolId = process.SchoolId,
-                                  schoolYearId = process.SchoolYearId,
-                                  SubjectId = process.SubjectId
-                              }).AsQueryable<SchoolProcess>();
-            return collection;
+            return (from process in _ctx.SchoolProcesses
+                    select new SchoolProcess
+                    {
+                        GradeLevel = process.GradeLevel,
+                        HoursInstructionYr = process.HoursInstructionYr,
+                        Id = process.Id,
+                        isInterdisciplinary = process.IsInterdisciplinary,
+                        isTechSupported = process.IsTechSupported,
+                        SchoolId = process.SchoolId,
+                        schoolYearId = process.SchoolYearId,
+                        SubjectId = process.SubjectId
+                    }).AsQueryable<SchoolProcess>();
         }
 
         #endregion
@@ -121,71 +119,70 @@ namespace MIRADOR.Data
         public IQueryable<SchoolProfile> GetSchoolProfileCollection()
         {
             // Deferred query over this instance's context; nothing is read until enumerated.
-            var collection = (from profile in _ctx.SchoolProfiles
-                              select new SchoolProfile
-                              {
-                                  Administrators = profile.Administrators,
-                                  AdultsWithoutHSDiplomasPct = profile.AdultsWithoutHSDiplomasPct,
-                                  AdvancedDegreedStaff = profile.AdvancedDegreedStaff,
-                                  AnnualBudget = profile.AnnualBudget,
-                                  CertifiedProfessionalStaff = profile.CertifiedProfessionalStaff,
-                                  CertifiedStaffFromPreviousYear = profile.CertifiedStaffFromPreviousYear,
-                                  ClassLengthMinutes = profile.ClassLengthMinutes,
-                                  Classrooms = profile.Classrooms,
-                                  ClassroomTeachers = profile.ClassroomTeachers,
-                                  ClassSizeAvg = profile.ClassSizeAvg,
-                                  CommunityId = profile.CommunityId,
-                                  ComputersWithInternet = profile.ComputersWithInternet,
-                                  DangerousIncidents = profile.DangerousIncidents,
-                                  EnglishLanguageLearners = profile.EnglishLanguageLearners,
-                                  FamiliesInPoverty = profile.FamiliesInPoverty,
-                                  GradeHighestOfferedId = profile.GradeHighestOfferedId,
-                                  GradeLowestOfferedId = profile.GradeLowestOfferedId,
-                                  HoursInstructionPerDay = profile.HoursInstructionPerDay,
-                                  LanguageOtherThanEnglishSpokenInHome = profile.LanguageOtherThanEnglishSpokenInHome,
-                                  MaintenanceBacklog = profile.MaintenanceBacklog,
-                                  MedianHouseholdIncome = profile.MedianHouseholdIncome,
-                                  ModifiedDate = profile.ModifiedDate,
-                                  ModifiedBy = profile.ModifiedBy,
-                                  ProfessionalStaffMinority = profile.ProfessionalStaffMinority,
-                                  PromotedToNextGrade = profile.PromotedToNextGrade,
-                                  RoomsWithInternet = profile.RoomsWithInternet,
-                                  RoomsWithVideo = profile.RoomsWithVideo,
-                                  SchoolDaysPerYear = profile.SchoolDaysPerYear,
-                                  SchoolEnrollmentAsStudentPopulationPct = profile.SchoolEnrollmentAsStudentPopulationPct,
-                                  SchoolEnrollmentAsTownPopulationPct = profile.SchoolEnrollmentAsTownPopulationPct,
-                                  SchoolId = profile.SchoolId,
-                                  SchoolYearId = profile.SchoolYearId,
-                                  SpecialEdExpenditures = profile.SpecialEdExpenditures,
-                                  StudentsMinorityOther = profile.StudentsMinorityOther,
-                                  StudentsAsian = profile.StudentsAsian,
-                                  StudentsBlack = profile.StudentsBlack,
-                                  StudentsEIP = profile.StudentsEIP,
-                                  StudentsExpelled = profile.StudentsExpelled,
-                                  StudentsFemale = profile.StudentsFemale,
-                                  StudentsGraduated = profile.StudentsGraduated,
-                                  StudentsHispanic = profile.StudentsHispanic,
-                                  StudentsKeptBack = profile.StudentsKeptBack,
-                                  StudentsMale = profile.StudentsMale,
-                                  StudentsPerComputer = profile.StudentsPerComputer,
-                                  StudentsPerformingAboveGradeLvl = profile.StudentsPerformingAboveGradeLvl,
-                                  StudentsPerformingBelowGradeLvl = profile.StudentsPerformingBelowGradeLvl,
-                                  StudentsPerformingGradeLvl = profile.StudentsPerformingGradeLvl,
-                                  StudentsPerTeacher = profile.StudentsPerTeacher,
-                                  StudentsReducedPriceMeal = profile.StudentsReducedPriceMeal,
-                                  StudentsReturningAttendedPreviousYear = profile.StudentsReturningAttendedPreviousYear,
-                                  StudentsSpecialEd = profile.StudentsSpecialEd,
-                                  StudentsSuspended = profile.StudentsSuspended,
-                                  StudentsTransferredIn = profile.StudentsTransferredIn,
-                                  StudentsTransferredOut = profile.StudentsTransferredOut,
-                                  StudentsWhite = profile.StudentsWhite,
-                                  StudentsWithGangAffiliations = profile.StudentsWithGangAffiliations,
-                                  TeacherDaysAbsent = profile.TeacherDaysAbsent,
-                                  TeachersExperienceAvgYrs = profile.TeachersExperienceAvgYrs,
-                                  TeachersPerAdmin = profile.TeachersPerAdmin,
-                                  Id = profile.Id
-                              }).AsQueryable<SchoolProfile>();
-            return collection;
+            return (from profile in _ctx.SchoolProfiles
+                    select new SchoolProfile
+                    {
+                        Administrators = profile.Administrators,
+                        AdultsWithoutHSDiplomasPct = profile.AdultsWithoutHSDiplomasPct,
+                        AdvancedDegreedStaff = profile.AdvancedDegreedStaff,
+                        AnnualBudget = profile.AnnualBudget,
+                        CertifiedProfessionalStaff = profile.CertifiedProfessionalStaff,
+                        CertifiedStaffFromPreviousYear = profile.CertifiedStaffFromPreviousYear,
+                        ClassLengthMinutes = profile.ClassLengthMinutes,
+                        Classrooms = profile.Classrooms,
+                        ClassroomTeachers = profile.ClassroomTeachers,
+                        ClassSizeAvg = profile.ClassSizeAvg,
+                        CommunityId = profile.CommunityId,
+                        ComputersWithInternet = profile.ComputersWithInternet,
+                        DangerousIncidents = profile.DangerousIncidents,
+                        EnglishLanguageLearners = profile.EnglishLanguageLearners,
+                        FamiliesInPoverty = profile.FamiliesInPoverty,
+                        GradeHighestOfferedId = profile.GradeHighestOfferedId,
+                        GradeLowestOfferedId = profile.GradeLowestOfferedId,
+                        HoursInstructionPerDay = profile.HoursInstructionPerDay,
+                        LanguageOtherThanEnglishSpokenInHome = profile.LanguageOtherThanEnglishSpokenInHome,
+                        MaintenanceBacklog = profile.MaintenanceBacklog,
+                        MedianHouseholdIncome = profile.MedianHouseholdIncome,
+                        ModifiedDate = profile.ModifiedDate,
+                        ModifiedBy = profile.ModifiedBy,
+                        ProfessionalStaffMinority = profile.ProfessionalStaffMinority,
+                        PromotedToNextGrade = profile.PromotedToNextGrade,
+                        RoomsWithInternet = profile.RoomsWithInternet,
+                        RoomsWithVideo = profile.RoomsWithVideo,
+                        SchoolDaysPerYear = profile.SchoolDaysPerYear,
+                        SchoolEnrollmentAsStudentPopulationPct = profile.SchoolEnrollmentAsStudentPopulationPct,
+                        SchoolEnrollmentAsTownPopulationPct = profile.SchoolEnrollmentAsTownPopulationPct,
+                        SchoolId = profile.SchoolId,
+                        SchoolYearId = profile.SchoolYearId,
+                        SpecialEdExpenditures = profile.SpecialEdExpenditures,
+                        StudentsMinorityOther = profile.StudentsMinorityOther,
+                        StudentsAsian = profile.StudentsAsian,
+                        StudentsBlack = profile.StudentsBlack,
+                        StudentsEIP = profile.StudentsEIP,
+                        StudentsExpelled = profile.StudentsExpelled,
+                        StudentsFemale = profile.StudentsFemale,
+                        StudentsGraduated = profile.StudentsGraduated,
+                        StudentsHispanic = profile.StudentsHispanic,
+                        StudentsKeptBack = profile.StudentsKeptBack,
+                        StudentsMale = profile.StudentsMale,
+                        StudentsPerComputer = profile.StudentsPerComputer,
+                        StudentsPerformingAboveGradeLvl = profile.StudentsPerformingAboveGradeLvl,
+                        StudentsPerformingBelowGradeLvl = profile.StudentsPerformingBelowGradeLvl,
+                        StudentsPerformingGradeLvl = profile.StudentsPerformingGradeLvl,
+                        StudentsPerTeacher = profile.StudentsPerTeacher,
+                        StudentsReducedPriceMeal = profile.StudentsReducedPriceMeal,
+                        StudentsReturningAttendedPreviousYear = profile.StudentsReturningAttendedPreviousYear,
+                        StudentsSpecialEd = profile.StudentsSpecialEd,
+                        StudentsSuspended = profile.StudentsSuspended,
+                        StudentsTransferredIn = profile.StudentsTransferredIn,
+                        StudentsTransferredOut = profile.StudentsTransferredOut,
+                        StudentsWhite = profile.StudentsWhite,
+                        StudentsWithGangAffiliations = profile.StudentsWithGangAffiliations,
+                        TeacherDaysAbsent = profile.TeacherDaysAbsent,
+                        TeachersExperienceAvgYrs = profile.TeachersExperienceAvgYrs,
+                        TeachersPerAdmin = profile.TeachersPerAdmin,
+                        Id = profile.Id
+                    }).AsQueryable<SchoolProfile>();
         }
 
         /// <summary>
@@ -268,13 +265,12 @@ namespace MIRADOR.Data
 
         public IQueryable<SchoolYear> GetSchoolYearCollection()
         {
-            var collection = (from year in _ctx.SchoolYears
-                              select new SchoolYear
-                              {
-                                  Code = year.Code,
-                                  Id = year.Id
-                              }).AsQueryable<SchoolYear>();
-            return collection;
+            return (from year in _ctx.SchoolYears
+                    select new SchoolYear
+                    {
+                        Code = year.Code,
+                        Id = year.Id
+                    }).AsQueryable<SchoolYear>();
         }
         /// <summary>
         /// Returns the school years for which the given district has profiles. It joins on the
@@ -316,27 +312,25 @@ namespace MIRADOR.Data
 
         public IQueryable<SchoolType> GetSchoolTypeCollection()
         {
-            var collection = (from type in _ctx.SchoolTypes
-                              select new SchoolType
-                              {
-                                  Code = type.Code,
-                                  Id = type.Id,
-                                  Description = type.Description
-                              }).AsQueryable<SchoolType>();
-            return collection;
+            return (from type in _ctx.SchoolTypes
+                    select new SchoolType
+                    {
+                        Code = type.Code,
+                        Id = type.Id,
+                        Description = type.Description
+                    }).AsQueryable<SchoolType>();
         }
 
         #endregion
 
         public IQueryable<OperationalStatus> GetOperationalStatusCollection()
         {
-            var collection = (from status in _ctx.OperationalStatus
-                              select new OperationalStatus
-                              {
-                                  Id = status.Id,
-                                  Code = status.Code
-                              }).AsQueryable<OperationalStatus>();
-            return collection;
+            return (from status in _ctx.OperationalStatus
+                    select new OperationalStatus
+                    {
+                        Id = status.Id,
+                        Code = status.Code
+                    }).AsQueryable<OperationalStatus>();
         }
 
     }
